@@ -20,7 +20,8 @@ namespace welneNia.Base
     {
         ALRILIN,
         ALRILINOld,
-        Other
+        Other,
+        Baurecht
     }
     /// <summary>
     /// Explicit, non-consecutive values; Software matches these numbers, so changing one sends that

@@ -15,10 +15,10 @@ namespace welneNia.Const
         /// Product web links, one per product area, with separate ALRILIN entries for German and
         /// English.
         /// </summary>
-        public static string netinformUrlPEDDE = "https://www.vendor.example/de-de/indust-re/druckgeraete-info/software-alrilin-professional";
-        public static string netinformUrlPEDEN = "https://www.vendor.example/de-de/indust-re/druckgeraete-info/software-alrilin-professional";
-        public static string netinformUrlBetrSichV = "https://www.vendor.example/de-de/indust-re/betriebssicherheitsverordnung-info/software-betrsichv";
-        public static string netinformUrlEVNEVEL = "https://www.vendor.example/de-de/indust-re/awsv-gewaesserschutz-info/software-evnevel-know-how";
+        public static string valbetecUrlPEDDE = "https://www.vendor.example/de-de/indust-re/druckgeraete-info/software-alrilin-professional";
+        public static string valbetecUrlPEDEN = "https://www.vendor.example/de-de/indust-re/druckgeraete-info/software-alrilin-professional";
+        public static string valbetecUrlBetrSichV = "https://www.vendor.example/de-de/indust-re/betriebssicherheitsverordnung-info/software-betrsichv";
+        public static string valbetecUrlEVNEVEL = "https://www.vendor.example/de-de/indust-re/awsv-gewaesserschutz-info/software-evnevel-know-how";
 
         public static string velvorioUrlPEDDE = "https://www.vendor.example/de-de/store/akademie/themenwelt/anlagentechnik/software-druckgeraterichtlinie";
         public static string velvorioUrlPEDEN = "https://www.vendor.example/en/industries/manufacturing/pressure-equipment-directive-2014-68-eu/software-pressure-equipment-directive-2014-68-eu"; 

@@ -6,7 +6,6 @@
  * objects filled through object initializers, so the table holds no logic beyond the data and its
  * order.
  */
-using welneNia.Enum;
 using System.Collections.Generic;
 
 namespace welneNia.GHS

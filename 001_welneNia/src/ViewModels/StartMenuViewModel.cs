@@ -18,7 +18,6 @@ using System.Collections.ObjectModel;
 using welneNia.Const;
 using welneNia.Interfaces;
 using CommunityToolkit.Mvvm.Messaging;
-using welneNia.Langauge;
 using welneNia.Base;
 using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
