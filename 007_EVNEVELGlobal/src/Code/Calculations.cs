@@ -97,7 +97,7 @@ namespace EVNEVELGlobal.Code {
             Untergrenze = Obergrenze;
             if (menge > Untergrenze) {
                 if (theWGK == WGK.WGK1)
-                    erg = Stufe.StufeD;
+                    erg = Stufe.StufeC;
                 else if (theWGK == WGK.WGK2)
                     erg = Stufe.StufeD;
                 else
@@ -113,7 +113,7 @@ namespace EVNEVELGlobal.Code {
         /// of 30 give 15. Non-positive amounts give 0, and a zero total with a positive amount
         /// gives infinity. The results are not scaled to sum to 100.
         /// </summary>
-        public static void getPercent(double AmountTotal, double amountWGK1, double amountWGK2, double amountWGK3, double amountnwg, out double percentWGK1, out double percentWGK2, out double percentWGK3, out double percentnwg) {
+        public static void getPercent(double AmountTotal, double amountWGK1, double amountWGK2, double amountWGK3, double amountnwg, ref double percentWGK1, ref double percentWGK2, ref double percentWGK3, ref double percentnwg) {
             if (amountWGK3 > 0) {
                 percentWGK3 = 100 / AmountTotal * amountWGK3;
             } else

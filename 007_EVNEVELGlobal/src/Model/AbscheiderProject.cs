@@ -1152,7 +1152,7 @@ namespace EVNEVELGlobal.Model
 
         private int qs2Anzahl;
         /// <summary>
-        /// Also read by calcQs3 and calcSchlamm, but only calcQs2 is rerun here.
+        /// Also read by calcQs3 and calcSchlamm; calcQs2 leads on to calcSchlamm through calcNS.
         /// </summary>
         public int Qs2Anzahl
         {
@@ -1163,6 +1163,7 @@ namespace EVNEVELGlobal.Model
                 qs2Anzahl = value;
                 OnPropertyChanged();
                 calcQs2();
+                calcQs3();
             }
         }
 
@@ -1826,11 +1827,12 @@ namespace EVNEVELGlobal.Model
             // branches.
             Qsfx = _fx * qscalc;
             NominalSize = (Qrcalc+_fx*Qscalc)*_fd*_ff;
+            calcSchlamm();
         }
 
         /// <summary>
-        /// Reads NominalSize at call time and is only run when SelectedSchlammIndex changes, so
-        /// later size changes do not reach the sludge volume until the index is set again.
+        /// Reads NominalSize at call time; runs when SelectedSchlammIndex changes and after every
+        /// calcNS, so size, fd and ff changes reach the sludge volume.
         /// </summary>
         public void calcSchlamm()
         {
@@ -1881,13 +1883,13 @@ namespace EVNEVELGlobal.Model
         }
 
         /// <summary>
-        /// Rounds to the nearest 1000, with a remainder of 500 going up. Examples: 1499 gives 1000,
-        /// 1500 gives 2000, 800 gives 1000. The % operator keeps the sign, so -300 gives 0.
+        /// Rounds up to the next multiple of 1000; a multiple stays. Examples: 1001 gives 2000,
+        /// 3400 gives 4000, 800 gives 1000. The % operator keeps the sign, so -300 gives 0.
         /// </summary>
         public double RundeAuf1000(double zahl)
         {
             double rest = zahl % 1000;
-            if (rest < 500)
+            if (rest <= 0)
             {
                 return zahl - rest;
             }

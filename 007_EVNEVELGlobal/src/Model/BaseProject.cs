@@ -8,6 +8,7 @@
  */
 using System;
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 using EVNEVELGlobal.Model;
 using welneNia.Utils;
 
@@ -302,7 +303,7 @@ namespace EVNEVELGlobal.Model
         /// Public, so code outside this class can also raise the event for any property name it
         /// passes.
         /// </summary>
-        public void OnPropertyChanged(string propertyName)
+        public void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             // Skips the call when no handler is subscribed, because invoking a null event field
             // would throw a NullReferenceException.

@@ -10,7 +10,6 @@
  */
 using System;
 using welneNia.Base;
-using welneNia.Xml;
 using System.Xml.Serialization;
 
 namespace EVNEVELGlobal.Model

@@ -6,7 +6,6 @@
  * inside their getters, so they always match the latest setter calls without any extra step. Only
  * Selected raises PropertyChanged, and only when its value actually changes.
  */
-using selromexDienstleistungen;
 using System.ComponentModel;
 
 namespace EVNEVELGlobal.Model

@@ -6,7 +6,6 @@
  * everything after it. The three outflow volumes share the shut-off time tA. With CalctA set, tA
  * is rebuilt as detection plus reaction time; otherwise it is taken as entered.
  */
-using welneNia.Enums;
 using System;
 using EVNEVELGlobal.Enums;
 

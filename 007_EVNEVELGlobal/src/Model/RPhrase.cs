@@ -4,7 +4,6 @@
  * the display getters rebuild their text each time, they reflect the current fields even though no
  * notification is raised for them.
  */
-using welneNia.Globals;
 using System.ComponentModel;
 
 namespace EVNEVELGlobal.Model

@@ -33,7 +33,7 @@ namespace EVNEVELGlobal.Model
 		private int wGK;
 
 		// all the R Phrases i have
-		public TrulyObservableCollection<RPhrase> rList= new TrulyObservableCollection<RPhrase>();
+		private TrulyObservableCollection<RPhrase> rList= new TrulyObservableCollection<RPhrase>();
 
 		/// <summary>
 		/// setupLabels runs first because it depends only on useR. The collections are then
@@ -88,7 +88,7 @@ namespace EVNEVELGlobal.Model
 		}
 
 		// all the h phrases
-		public TrulyObservableCollection<HStatement> hList = new TrulyObservableCollection<HStatement>();
+		private TrulyObservableCollection<HStatement> hList = new TrulyObservableCollection<HStatement>();
 		/// <summary>
 		/// The getter and setter use the hList field.
 		/// </summary>

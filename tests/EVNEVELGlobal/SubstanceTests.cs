@@ -1,0 +1,59 @@
+/*
+ * WGK of a mixture (GemischProject) and of a single substance from its R or H points
+ * (SingleMedium), and a saved substance project read back.
+ */
+using EVNEVELGlobal.Enums;
+using EVNEVELGlobal.Model;
+using Newtonsoft.Json;
+using Xunit;
+
+namespace EVNEVELGlobal.Tests
+{
+    public class SubstanceTests
+    {
+        // components: "class:amount" or "class:amount:M-factor"
+        [Theory]
+        [InlineData("1:97 3:3", WGK.WGK3)]
+        [InlineData("0:997 3:3:5", WGK.WGK2)]
+        [InlineData("0:95 2:5", WGK.WGK2)]
+        [InlineData("0:96 2:4", WGK.WGK1)]
+        [InlineData("0:98 1:2", WGK.nwg)]
+        public void Gemisch_WGK(string stoffe, WGK expected)
+        {
+            var p = new GemischProject();
+            foreach (var s in stoffe.Split(' '))
+            {
+                var v = s.Split(':');
+                p.addStoff(new GemischStoff { TheWGK = int.Parse(v[0]), Menge = double.Parse(v[1]), MFaktor = v.Length > 2 ? double.Parse(v[2]) : 1 });
+            }
+            Assert.Equal(expected, p.TheWGK);
+        }
+
+        [Fact]
+        public void SingleMedium_WGKFromHAndRPoints()
+        {
+            var m = new SingleMedium();
+            m.fillTheLists();
+            m.HList.First(h => h.HStatementName == "H400").Selected = true;
+            m.HList.First(h => h.HStatementName == "H410").Selected = true;
+            Assert.Equal(8, m.EVNEVELFromH); // H400 gives way to H410
+            Assert.Equal(2, m.WGK);
+            m.HList.First(h => h.HStatementName == "H413").Selected = true;
+            Assert.Equal(3, m.WGK);
+
+            m.UseR = true;
+            m.RList.First(r => r.RPhraseName == "52/53").Selected = true;
+            Assert.Equal(1, m.WGK);
+        }
+
+        [Fact]
+        public void MediumProject_SavedAndLoaded_KeepsItsCatalogues()
+        {
+            var p = new MediumProject();
+            p.fillTheLists();
+            var loaded = JsonConvert.DeserializeObject<MediumProject>(JsonConvert.SerializeObject(p));
+            Assert.Equal(66, loaded.Medium.RList.Count);
+            Assert.Equal(25, loaded.Medium.HList.Count);
+        }
+    }
+}
