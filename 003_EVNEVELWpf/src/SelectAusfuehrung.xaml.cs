@@ -22,7 +22,7 @@ public partial class SelectAusfuehrung
       "Label", typeof(string), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(""));
 
   public static readonly System.Windows.DependencyProperty ReadOnlyProperty = System.Windows.DependencyProperty.Register(
-      "ReadOnly", typeof(bool), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(null));
+      "ReadOnly", typeof(bool), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(false));
 
   public static readonly System.Windows.DependencyProperty showImageProperty = System.Windows.DependencyProperty.Register(
     "showImage", typeof(bool), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(true));
@@ -31,10 +31,10 @@ public partial class SelectAusfuehrung
   "TextImageSource", typeof(ImageSource), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(null));
 
   /// <summary>
-  /// Until the property is set or bound, the selection reads as Einwandig.
+  /// Until the property is set or bound, the selection reads as einwandig.
   /// </summary>
   public static readonly System.Windows.DependencyProperty TheAusfuehrungProperty = System.Windows.DependencyProperty.Register(
-      "TheAusfuehrung", typeof(EVNEVELGlobal.Enums.Ausfuehrung), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(EVNEVELGlobal.Enums.Ausfuehrung.Einwandig));
+      "TheAusfuehrung", typeof(EVNEVELGlobal.Enums.Ausfuehrung), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(EVNEVELGlobal.Enums.Ausfuehrung.einwandig));
 
   public SelectAusfuehrung()
   {

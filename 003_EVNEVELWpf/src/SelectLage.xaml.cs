@@ -16,7 +16,7 @@ public partial class SelectLage
       "Label", typeof(string), typeof(SelectLage), new System.Windows.PropertyMetadata(""));
 
   public static readonly System.Windows.DependencyProperty ReadOnlyProperty = System.Windows.DependencyProperty.Register(
-      "ReadOnly", typeof(bool), typeof(SelectLage), new System.Windows.PropertyMetadata(null));
+      "ReadOnly", typeof(bool), typeof(SelectLage), new System.Windows.PropertyMetadata(false));
 
   public static readonly System.Windows.DependencyProperty showImageProperty = System.Windows.DependencyProperty.Register(
     "showImage", typeof(bool), typeof(SelectLage), new System.Windows.PropertyMetadata(true));
@@ -25,10 +25,10 @@ public partial class SelectLage
   "TextImageSource", typeof(ImageSource), typeof(SelectLage), new System.Windows.PropertyMetadata(null));
 
   /// <summary>
-  /// Until the property is set or bound, the selection reads Unbekannt.
+  /// Until the property is set or bound, the selection reads oi (oberirdisch).
   /// </summary>
   public static readonly System.Windows.DependencyProperty TheLageProperty = System.Windows.DependencyProperty.Register(
-      "TheLage", typeof(Lage), typeof(SelectLage), new System.Windows.PropertyMetadata(Lage.Unbekannt));
+      "TheLage", typeof(Lage), typeof(SelectLage), new System.Windows.PropertyMetadata(Lage.oi));
 
   public SelectLage()
   {

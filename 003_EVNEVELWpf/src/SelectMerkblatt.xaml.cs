@@ -23,7 +23,7 @@ public partial class SelectMerkblatt
       "Label", typeof(string), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(""));
 
   public static readonly System.Windows.DependencyProperty ReadOnlyProperty = System.Windows.DependencyProperty.Register(
-      "ReadOnly", typeof(bool), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(null));
+      "ReadOnly", typeof(bool), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(false));
 
   public static readonly System.Windows.DependencyProperty showImageProperty = System.Windows.DependencyProperty.Register(
     "showImage", typeof(bool), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(true));
@@ -32,10 +32,10 @@ public partial class SelectMerkblatt
   "TextImageSource", typeof(ImageSource), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(null));
 
   /// <summary>
-  /// An unset selection reads as MBKeins.
+  /// An unset selection reads as Betriebsanweisung.
   /// </summary>
   public static readonly System.Windows.DependencyProperty TheAnweisungProperty = System.Windows.DependencyProperty.Register(
-      "TheAnweisung", typeof(Anweisung), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(Anweisung.MBKeins));
+      "TheAnweisung", typeof(Anweisung), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(Anweisung.Betriebsanweisung));
 
   public SelectMerkblatt()
   {

@@ -16,7 +16,7 @@ public partial class SelectPF
       "Label", typeof(string), typeof(SelectPF), new System.Windows.PropertyMetadata(""));
 
   public static readonly System.Windows.DependencyProperty ReadOnlyProperty = System.Windows.DependencyProperty.Register(
-      "ReadOnly", typeof(bool), typeof(SelectPF), new System.Windows.PropertyMetadata(null));
+      "ReadOnly", typeof(bool), typeof(SelectPF), new System.Windows.PropertyMetadata(false));
 
   public static readonly System.Windows.DependencyProperty showImageProperty = System.Windows.DependencyProperty.Register(
     "showImage", typeof(bool), typeof(SelectPF), new System.Windows.PropertyMetadata(true));

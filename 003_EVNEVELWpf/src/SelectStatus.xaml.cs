@@ -17,7 +17,7 @@ public partial class SelectStatus
       "Label", typeof(string), typeof(SelectStatus), new System.Windows.PropertyMetadata(""));
 
   public static readonly System.Windows.DependencyProperty ReadOnlyProperty = System.Windows.DependencyProperty.Register(
-      "ReadOnly", typeof(bool), typeof(SelectStatus), new System.Windows.PropertyMetadata(null));
+      "ReadOnly", typeof(bool), typeof(SelectStatus), new System.Windows.PropertyMetadata(false));
 
   public static readonly System.Windows.DependencyProperty showImageProperty = System.Windows.DependencyProperty.Register(
     "showImage", typeof(bool), typeof(SelectStatus), new System.Windows.PropertyMetadata(true));
@@ -26,10 +26,10 @@ public partial class SelectStatus
   "TextImageSource", typeof(ImageSource), typeof(SelectStatus), new System.Windows.PropertyMetadata(null));
 
   /// <summary>
-  /// When nothing is set or bound, the status reads Undefiniert.
+  /// When nothing is set or bound, the status reads inBetrieb.
   /// </summary>
   public static readonly System.Windows.DependencyProperty TheBetriebProperty = System.Windows.DependencyProperty.Register(
-      "TheBetrieb", typeof(Betrieb), typeof(SelectStatus), new System.Windows.PropertyMetadata(Betrieb.Undefiniert));
+      "TheBetrieb", typeof(Betrieb), typeof(SelectStatus), new System.Windows.PropertyMetadata(Betrieb.inBetrieb));
 
   public SelectStatus()
   {

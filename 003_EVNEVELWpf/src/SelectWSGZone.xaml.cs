@@ -18,7 +18,7 @@ public partial class SelectWSGZone
       "Label", typeof(string), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(""));
 
   public static readonly System.Windows.DependencyProperty ReadOnlyProperty = System.Windows.DependencyProperty.Register(
-      "ReadOnly", typeof(bool), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(null));
+      "ReadOnly", typeof(bool), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(false));
 
   public static readonly System.Windows.DependencyProperty showImageProperty = System.Windows.DependencyProperty.Register(
     "showImage", typeof(bool), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(true));
@@ -29,10 +29,10 @@ public partial class SelectWSGZone
   /// <summary>
   /// The field is named TheBetriebProperty but registers the name "TheZone", and bindings and XAML
   /// use that registered name. TheZone's wrapper reads and writes through this field, and an unset
-  /// zone reads Keine.
+  /// zone reads keine.
   /// </summary>
   public static readonly System.Windows.DependencyProperty TheBetriebProperty = System.Windows.DependencyProperty.Register(
-      "TheZone", typeof(Wasserschutzzone), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(Wasserschutzzone.Keine));
+      "TheZone", typeof(Wasserschutzzone), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(Wasserschutzzone.keine));
 
   public SelectWSGZone()
   {

@@ -115,7 +115,7 @@ namespace ALRILINGlobal
                     double a = 3 * d / e;
                     double b1 = 0.5;
                     double c = 6 * d / e;
-                    nmax = Math.Max(Math.Max(a, b1), c);
+                    nmax = (1 + Math.Max(a + b1, a + c)) * z;
                     break;
 
                 case "S2.1":
@@ -125,11 +125,11 @@ namespace ALRILINGlobal
                     nmax = 1.1 * z;
                     break;
                 case "S2.3":
-                    double x = d / 2 * e;
+                    double x = d / (2 * e);
                     nmax = (1 + x) * z;
                     break;
                 case "S2.4":
-                    double x1 = d / 2 * e;
+                    double x1 = d / (2 * e2);
                     double y = 0.1;
                     nmax = (1 + y + x1) * z;
                     break;

@@ -1,7 +1,6 @@
 /*
  * ExportImport holds no state and has only a parameterless constructor.
  */
-using welneNia.DataAcess;
 using SQLite;
 
 namespace ALRILINGlobal

@@ -11,16 +11,6 @@ using System;
 namespace ALRILINGlobal
 {
     /// <summary>
-    /// The explicit numbers 0 and 1 keep stored or serialized values stable even if members are
-    /// reordered or added.
-    /// </summary>
-    public enum SteelDesignation
-    {
-        NonAustenitic = 0,
-        Austenitic = 1
-    }
-
-    /// <summary>
     /// Runtime serializers that honour this attribute work on the private fields. Renaming a field
     /// therefore changes the stored shape, even when the property name stays the same.
     /// </summary>

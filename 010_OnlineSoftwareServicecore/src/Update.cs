@@ -38,6 +38,12 @@ namespace OnlineSoftwareService.core
     public class onlineservice
     {
         /// <summary>
+        /// Address of the web service up to the culture part; the environment variable
+        /// ONLINESERVICE_URL (e.g. http://127.0.0.1:5080/api/) or a caller may point it elsewhere.
+        /// </summary>
+        public static string ServiceUrl { get; set; } = Environment.GetEnvironmentVariable("ONLINESERVICE_URL") ?? @"https://softwareservice.example/api/";
+
+        /// <summary>
         /// Sends the key and software number and returns the service reply as parsed, whatever the
         /// HTTP status.
         /// </summary>
@@ -47,7 +53,7 @@ namespace OnlineSoftwareService.core
             // culture "de-DE" gives .../api/de-DE/v1.0/software/activatesoftware.
             HttpClient httpClient = new()
             {
-                BaseAddress = new Uri(@"https://softwareservice.example/api/" + culture + @"/v1.0/")
+                BaseAddress = new Uri(ServiceUrl + culture + @"/v1.0/")
             };
 
 #pragma warning disable IDE0017 // Objektinitialisierung vereinfachen
@@ -78,7 +84,7 @@ namespace OnlineSoftwareService.core
         {
             HttpClient httpClient = new()
             {
-                BaseAddress = new Uri(@"https://softwareservice.example/api/" + culture + @"/v1.0/")
+                BaseAddress = new Uri(ServiceUrl + culture + @"/v1.0/")
             };
 
             HttpResponseMessage response = await httpClient.GetAsync(@"update/info");
@@ -101,7 +107,7 @@ namespace OnlineSoftwareService.core
         {
             HttpClient httpClient = new()
             {
-                BaseAddress = new Uri(@"https://softwareservice.example/api/" + culture + @"/v1.0/")
+                BaseAddress = new Uri(ServiceUrl + culture + @"/v1.0/")
             };
 
             var jsonbody = new { Key = key};

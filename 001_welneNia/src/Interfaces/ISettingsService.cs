@@ -11,6 +11,8 @@ public interface ISettingsService
     string GetStringValue(string key, string defaultValue);
     bool Contains(string key);
     string GetValue(string key, string defaultValue);
+    T GetValue<T>(string key, T defaultValue);
+    string GetValue(string key);
     void AddOrUpdateValue(string key, object value);
     void DeleteValue(string key);
     string LicenceNumber { get; set; }

@@ -33,11 +33,11 @@ public partial class EinzelStufe : UserControl
     /// The default A does not run onStufeChanged, which is why StufenString defaults to "A" and the
     /// constructor sets the A brush itself.
     /// </summary>
-    public static readonly DependencyProperty TheStufeProperty = DependencyProperty.Register("TheStufe", typeof(Stufe), typeof(EinzelStufe), new PropertyMetadata(Stufe.A,EinzelStufe.onStufeChanged));
+    public static readonly DependencyProperty TheStufeProperty = DependencyProperty.Register("TheStufe", typeof(Stufe), typeof(EinzelStufe), new PropertyMetadata(Stufe.StufeA,EinzelStufe.onStufeChanged));
 
 
     /// <summary>
-    /// Sets the letter and colour together. NULL gives "x" with StufeNoneColorBrush, and A to D
+    /// Sets the letter and colour together. keine gives "x" with StufeNoneColorBrush, and A to D
     /// give their letter with the matching StufeA to StufeD brush. Any other value falls to default
     /// and leaves both unchanged. FindResource throws if a key cannot be found.
     /// </summary>
@@ -46,24 +46,24 @@ public partial class EinzelStufe : UserControl
         switch ((Stufe)e.NewValue)
         {
             default: break;
-            case Stufe.A:
+            case Stufe.StufeA:
                 d.SetValue(StufenStringProperty, "A"); 
                 d.SetValue(StufenBackgroundBrushProperty, (System.Windows.Media.SolidColorBrush)Instance.FindResource("StufeAColorBrush"));
                 break;
-            case Stufe.B:
+            case Stufe.StufeB:
                 d.SetValue(StufenStringProperty, "B");
                 d.SetValue(StufenBackgroundBrushProperty, (System.Windows.Media.SolidColorBrush)Instance.FindResource("StufeBColorBrush"));
                 break;
-            case Stufe.C:
+            case Stufe.StufeC:
                 d.SetValue(StufenStringProperty, "C");
                 d.SetValue(StufenBackgroundBrushProperty, (System.Windows.Media.SolidColorBrush)Instance.FindResource("StufeCColorBrush"));
                 break;
-            case Stufe.D:
+            case Stufe.StufeD:
                 d.SetValue(StufenStringProperty, "D");
                 d.SetValue(StufenBackgroundBrushProperty, (System.Windows.Media.SolidColorBrush)Instance.FindResource("StufeDColorBrush"));
                 break;
 
-            case Stufe.NULL:
+            case Stufe.keine:
                 d.SetValue(StufenStringProperty, "x");
                 d.SetValue(StufenBackgroundBrushProperty, (System.Windows.Media.SolidColorBrush)Instance.FindResource("StufeNoneColorBrush"));
                 break;

@@ -103,9 +103,9 @@ namespace EVNEVEL.Wpf.Stufen
                 obereGrenzeStufe1 = 0.2;
             }
 
-            // Each class picks a column: wgk1 the first, wgk2 the second, wgk3 the third. Any
+            // Each class picks a column: WGK1 the first, WGK2 the second, WGK3 the third. Any
             // other WGK value leaves every cell cleared.
-            if (wgk == EVNEVELGlobal.Enums.WGK.wgk1)
+            if (wgk == EVNEVELGlobal.Enums.WGK.WGK1)
             { 
                 // Ranges include their upper bound, so exactly 1.0 lands in row 2 and exactly 10
                 // in row 3. Negative amounts also land in row 1, while NaN fails every comparison
@@ -136,7 +136,7 @@ namespace EVNEVEL.Wpf.Stufen
                 }
 
             }
-            else if (wgk == EVNEVELGlobal.Enums.WGK.wgk2)
+            else if (wgk == EVNEVELGlobal.Enums.WGK.WGK2)
             {
                 if (volume <= obereGrenzeStufe1)
                 {
@@ -163,7 +163,7 @@ namespace EVNEVEL.Wpf.Stufen
                     stufen.Stufe62.Selected = true;
                 }
             }
-            else if (wgk == EVNEVELGlobal.Enums.WGK.wgk3)
+            else if (wgk == EVNEVELGlobal.Enums.WGK.WGK3)
             {
                 if (volume <= obereGrenzeStufe1)
                 {

@@ -73,9 +73,9 @@ public partial class MengenInput : UserControl
         set { SetValue(IsMasseProperty, value); }
     }
     /// <summary>
-    /// Starts at WGK.NULL, the value WGKDisplay renders as "-".
+    /// Starts at WGK.nwg, the value WGKDisplay renders as "-".
     /// </summary>
-    public static readonly DependencyProperty TheWGKProperty = DependencyProperty.Register("TheWGK", typeof(EVNEVELGlobal.Enums.WGK), typeof(MengenInput), new PropertyMetadata(EVNEVELGlobal.Enums.WGK.NULL));
+    public static readonly DependencyProperty TheWGKProperty = DependencyProperty.Register("TheWGK", typeof(EVNEVELGlobal.Enums.WGK), typeof(MengenInput), new PropertyMetadata(EVNEVELGlobal.Enums.WGK.nwg));
     public EVNEVELGlobal.Enums.WGK TheWGK
     {
         get { return (EVNEVELGlobal.Enums.WGK)GetValue(TheWGKProperty); }

@@ -23,7 +23,7 @@ public partial class SelectAggregatszustand
       "Label", typeof(string), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(""));
 
   public static readonly System.Windows.DependencyProperty ReadOnlyProperty = System.Windows.DependencyProperty.Register(
-      "ReadOnly", typeof(bool), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(null));
+      "ReadOnly", typeof(bool), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(false));
 
   public static readonly System.Windows.DependencyProperty showImageProperty = System.Windows.DependencyProperty.Register(
     "showImage", typeof(bool), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(true));
@@ -32,10 +32,10 @@ public partial class SelectAggregatszustand
   "TextImageSource", typeof(ImageSource), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(null));
 
   /// <summary>
-  /// An unset state reads Undefiniert.
+  /// An unset state reads flüssig, as in a new Anlage or Teilanlage.
   /// </summary>
   public static readonly System.Windows.DependencyProperty ZustandProperty = System.Windows.DependencyProperty.Register(
-      "Zustand", typeof(Aggregatzustand), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(Aggregatzustand.Undefiniert));
+      "Zustand", typeof(Aggregatzustand), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(Aggregatzustand.flüssig));
 
   public SelectAggregatszustand()
   {

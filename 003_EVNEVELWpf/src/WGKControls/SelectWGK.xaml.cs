@@ -59,9 +59,9 @@ public partial class SelectWGK : UserControl
     }
 
     /// <summary>
-    /// Starts at WGK.NULL until a class is set or bound.
+    /// Starts at WGK.nwg until a class is set or bound.
     /// </summary>
-    public static readonly DependencyProperty TheWGKProperty = DependencyProperty.Register("TheWGK", typeof(WGK), typeof(SelectWGK), new PropertyMetadata(WGK.NULL));
+    public static readonly DependencyProperty TheWGKProperty = DependencyProperty.Register("TheWGK", typeof(WGK), typeof(SelectWGK), new PropertyMetadata(WGK.nwg));
     
 
     public SelectWGK()

@@ -21,7 +21,7 @@ public partial class WGKDisplay : UserControl
     }
 
     /// <summary>
-    /// Defaults to "-" to match TheWGK's default of NULL, because a change callback does not run
+    /// Defaults to "-" to match TheWGK's default of nwg, because a change callback does not run
     /// for a property's initial default.
     /// </summary>
     public static readonly DependencyProperty WGKLabelProperty =
@@ -34,7 +34,7 @@ public partial class WGKDisplay : UserControl
     }
 
     public static readonly DependencyProperty TheWGKProperty =
-        DependencyProperty.Register("TheWGK", typeof(WGK), typeof(WGKDisplay), new PropertyMetadata(WGK.NULL,WGKChanged));
+        DependencyProperty.Register("TheWGK", typeof(WGK), typeof(WGKDisplay), new PropertyMetadata(WGK.nwg,WGKChanged));
 
     public int WGKInt
     {
@@ -53,15 +53,14 @@ public partial class WGKDisplay : UserControl
     }
 
     /// <summary>
-    /// WGK1 to WGK3 give "WGK 1" to "WGK 3", while NULL, KEINE and any other value give "-". For
+    /// WGK1 to WGK3 give "WGK 1" to "WGK 3", while nwg and any other value give "-". For
     /// example, binding TheWGK to WGK2 sets WGKLabel to "WGK 2".
     /// </summary>
     private static void WGKChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
     {
         switch ((WGK)e.NewValue)
         {
-            case WGK.NULL: d.SetValue(WGKLabelProperty, "-");break;
-            case WGK.KEINE:d.SetValue(WGKLabelProperty, "-");break;
+            case WGK.nwg: d.SetValue(WGKLabelProperty, "-");break;
             case WGK.WGK1:d.SetValue(WGKLabelProperty, "WGK 1");break;
             case WGK.WGK2:d.SetValue(WGKLabelProperty, "WGK 2");break;
             case WGK.WGK3:d.SetValue(WGKLabelProperty, "WGK 3");break;

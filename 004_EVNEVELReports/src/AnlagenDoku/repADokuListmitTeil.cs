@@ -714,7 +714,7 @@ namespace EVNEVEL.Reports.AnlagenDoku
             // 
             xrLine25.Dpi = 254F;
             xrLine25.ForeColor = Color.FromArgb(159, 207, 255);
-            xrLine25.LineDirection = LineDirection.BackSlash;
+            xrLine25.LineDirection = LineDirection.BackSlant;
             xrLine25.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
             xrLine25.Name = "xrLine25";
             xrLine25.SizeF = new SizeF(248.7087F, 86F);

@@ -328,7 +328,7 @@ namespace ALRILINGlobal.Code
         /// Chooses the table number, 2 to 11, from the equipment kind, the fluid group and the
         /// state. Each if assigns independently, so the special-case numbers checked at the end
         /// override the result of the kind. It returns 0 when nothing matches, for instance for a
-        /// kind other than the four handled or for a Medium value other than Fluessigkeiten and
+        /// kind other than the four handled or for a Medium value other than gefährlich and
         /// sonstige.
         /// </summary>
         public static int getTabelle(Art DGArt, Medium Gruppe, Zustand Zustand, string BesonderDANummer)
@@ -341,18 +341,18 @@ namespace ALRILINGlobal.Code
                 TheTabelle = 2;
             }
 
-            // Vessels are split by state: innen gives 3 for Fluessigkeiten and 4 for sonstige;
+            // Vessels are split by state: gasfoermig gives 3 for gefährlich and 4 for sonstige;
             // every other Zustand value goes to 5 and 6.
             if (DGArt == Art.Behaelter)
             {
-                if (Zustand == Zustand.innen)
+                if (Zustand == Zustand.gasfoermig)
                 {
-                    if (Gruppe == Enums.Medium.Fluessigkeiten) { TheTabelle = 3; }
+                    if (Gruppe == Enums.Medium.gefährlich) { TheTabelle = 3; }
                     if (Gruppe == Enums.Medium.sonstige) { TheTabelle = 4; }
                 }
                 else
                 {
-                    if (Gruppe == Enums.Medium.Fluessigkeiten) { TheTabelle = 5; }
+                    if (Gruppe == Enums.Medium.gefährlich) { TheTabelle = 5; }
                     if (Gruppe == Enums.Medium.sonstige) { TheTabelle = 6; }
                 }
 
@@ -364,17 +364,17 @@ namespace ALRILINGlobal.Code
                 TheTabelle = 7;
             }
 
-            // Piping mirrors the vessel split: innen gives 8 or 9, any other state 10 or 11.
+            // Piping mirrors the vessel split: gasfoermig gives 8 or 9, any other state 10 or 11.
             if (DGArt == Art.Rohrleitung)
             {
-                if (Zustand == Zustand.innen)
+                if (Zustand == Zustand.gasfoermig)
                 {
-                    if (Gruppe == Enums.Medium.Fluessigkeiten) { TheTabelle = 8; }
+                    if (Gruppe == Enums.Medium.gefährlich) { TheTabelle = 8; }
                     if (Gruppe == Enums.Medium.sonstige) { TheTabelle = 9; }
                 }
                 else
                 {
-                    if (Gruppe == Enums.Medium.Fluessigkeiten) { TheTabelle = 10; }
+                    if (Gruppe == Enums.Medium.gefährlich) { TheTabelle = 10; }
                     if (Gruppe == Enums.Medium.sonstige) { TheTabelle = 11; }
                 }
             }
@@ -1251,9 +1251,9 @@ namespace ALRILINGlobal.Code
         /// Computes the results for a special-case number: runs getPruefzustaendigkeit2016 with the
         /// kind stored on the object from BesondereDAList.getDA, writes the five values and four
         /// intervals onto that object, applies the rules of the matching number and copies the
-        /// object's values back into the ref and out parameters. With an empty number only the
-        /// intervals are set to 0 and the ref values come back as passed in. PS, group, entzuendbar
-        /// and use714A are read only in the branches of particular numbers.
+        /// object's values back into the ref and out parameters. With an empty number, or one not in
+        /// the 7.x list, only the intervals are set to 0 and the ref values come back as passed in.
+        /// PS, group, entzuendbar and use714A are read only in the branches of particular numbers.
         /// </summary>
         public static void getPruefzustaendigkeit2019mitBesonderenDA(int Tabelle, double P, double PSV, double V, double DN, ref Pruefzustaendigkeit pruezustaendigkeitVorI, ref Pruefzustaendigkeit pruezustaendigkeitAnlage, ref Pruefzustaendigkeit pruezustaendigkeitAP, ref Pruefzustaendigkeit pruezustaendigkeitIP, ref Pruefzustaendigkeit pruezustaendigkeitFP, out double PrueffristAnlage, out double PrueffristAP, out double PrueffristIP, out double PrueffristFP, string BesonderDANummer, double PS, bool Beheizt, bool toxisch, ALRILINGlobal.Enums.Medium group, bool entzuendbar, bool use714A)
         {
@@ -1264,11 +1264,11 @@ namespace ALRILINGlobal.Code
             PrueffristFP = 0;
             PrueffristAnlage = 0;
 
-            if (BesonderDANummer != "")
+            Anlagen6 theDA = BesondereDAList.getDA(BesonderDANummer);
+            if (theDA != null)
             {
                 // Tabelle and the size values are passed through unchanged, so the caller must
                 // supply the table for the item; only the kind comes from the looked-up object.
-                Anlagen6 theDA = BesondereDAList.getDA(BesonderDANummer);
                 getPruefzustaendigkeit2016(theDA.AnlagenTyp, Tabelle, P, PSV, V, DN, ref pruezustaendigkeitVorI, ref pruezustaendigkeitAnlage, ref pruezustaendigkeitAP, ref pruezustaendigkeitIP, ref pruezustaendigkeitFP, out PrueffristAnlage, out PrueffristAP, out PrueffristIP, out PrueffristFP, Beheizt, toxisch);
                 // Copying the computed values onto the object first lets each number's rules start
                 // from the table result and change only what they must; any field a branch leaves
@@ -1369,8 +1369,8 @@ namespace ALRILINGlobal.Code
                         theDA.P_vInbetrieb = Pruefzustaendigkeit.bP;
                         theDA.P_Anlage = Pruefzustaendigkeit.bP;
                         // 7.3c equals 7.3a except that the Anlage interval drops to 1 when group
-                        // is Fluessigkeiten.
-                        if (group == ALRILINGlobal.Enums.Medium.Fluessigkeiten)
+                        // is gefährlich.
+                        if (group == ALRILINGlobal.Enums.Medium.gefährlich)
                         { theDA.Frist_Anlage = 1; }
                         else
                         {
@@ -2919,7 +2919,7 @@ namespace ALRILINGlobal.Code
             }
 
             // All three intervals become 5 for this number.
-            if (BesonderDANummer == "6.32.2")
+            if (BesonderDANummer == "6.32-2")
             {
                 PrueffristAP = 5;
                 PrueffristIP = 5;

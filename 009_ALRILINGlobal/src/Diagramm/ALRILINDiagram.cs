@@ -236,7 +236,7 @@ namespace ALRILINGlobal.Diagramm
         /// </summary>
         public static string getDiagrammSubHeader(int diagramm)
         {
-            return GetResourceString.getDiagrammStringResource("UnterTitel" + diagramm.ToString());
+            return GetResourceString.getDiagrammStringResource("Untertitel" + diagramm.ToString());
         }
 
         /// <summary>

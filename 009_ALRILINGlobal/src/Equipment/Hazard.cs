@@ -10,7 +10,6 @@
 using System;
 using System.ComponentModel;
 
-using ALRILINGlobal.Common;
 
 namespace ALRILINGlobal.Equipment
 {

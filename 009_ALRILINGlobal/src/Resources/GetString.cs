@@ -8,7 +8,6 @@
 using System;
 using System.Text;
 using welneNia.Const;
-using welneNia.Enums;
 
 namespace ALRILINGlobal.Resources
 {

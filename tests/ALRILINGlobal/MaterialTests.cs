@@ -1,0 +1,29 @@
+/*
+ * Material values of ALRILINMaterial.calcValues on a material built here (no material database
+ * ships with the code).
+ */
+using Xunit;
+
+namespace ALRILINGlobal.Tests
+{
+    public class MaterialTests
+    {
+        [Fact]
+        public void calcValues_ReadsThe20CRowAndInterpolatesTheTable()
+        {
+            var mat = new ALRILINMaterial { MaterialType = "non-austenitic" };
+            mat.MaterialKennGroessen20.Add(new ALRILINKennGroessen20 { tmin = 0, tmax = 16, AValue = 26, ReHValue = 235, Rmmin = 360 });
+            mat.MaterialRp02s.Add(new ALRILINRp02 { tmin = 0, tmax = 16, Temp = 100, Rp02Value = 205, RmValue = 340 });
+            mat.MaterialRp02s.Add(new ALRILINRp02 { tmin = 0, tmax = 16, Temp = 200, Rp02Value = 175, RmValue = 320 });
+            mat.TempValue = 150;
+
+            Assert.Equal(26, mat.AValue);
+            Assert.Equal(235, mat.Re20Value);
+            Assert.Equal(360, mat.Rm20Value);
+            Assert.Equal(190, mat.RpTS, 6);
+            Assert.Equal(330, mat.RmTS, 6);
+            Assert.Equal(2, mat.MaterialRp02sForWallThickness.Count);
+            Assert.Equal(26, AlrilinGlobal.DBUtil.getA20(mat, 10, ""));
+        }
+    }
+}
