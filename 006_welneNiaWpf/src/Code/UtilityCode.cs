@@ -10,8 +10,6 @@ using CommunityToolkit.Mvvm.Input;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Web;
-using ALRILIN.Util;
-using ICSharpCode.SharpZipLib.Zip;
 using ALRILINGlobal;
 
 namespace welneNia.Wpf.Code

@@ -40,9 +40,9 @@ namespace welneNia.Wpf.Composite
 
 
         /// <summary>
-        /// Holds "Alle" until a tagged radio button is checked.
+        /// Holds "All" until a tagged radio button is checked.
         /// </summary>
-        public static readonly DependencyProperty SelectedCharProperty = DependencyProperty.Register("SelectedChar", typeof(string), typeof(AtoZ), new PropertyMetadata("Alle"));
+        public static readonly DependencyProperty SelectedCharProperty = DependencyProperty.Register("SelectedChar", typeof(string), typeof(AtoZ), new PropertyMetadata("All"));
         public string SelectedChar
         {
             get => (string)this.GetValue(SelectedCharProperty);

@@ -9,7 +9,6 @@
  */
 using welneNia.Base;
 using welneNia.Const;
-using welneNia.DataAccess;
 using welneNia.Messages;
 using welneNia.Wpf.Base;
 using welneNia.Wpf.HtmlHelp.UIComponents;
