@@ -88,8 +88,8 @@ public partial class AGuideViewModel : BaseViewModel, INavigationAware {
             }
         }
         else{
-            if (!string.IsNullOrEmpty(EVNEVEL.Core.Const.GlobalAppData.GuideViewModelTopic)) {
-                FirstTopicUrl = EVNEVEL.Core.Const.GlobalAppData.GuideViewModelTopic;
+            if (!string.IsNullOrEmpty(EVNEVEL.Core.Const.GlobalAppData.AGuideViewModelTopic)) {
+                FirstTopicUrl = EVNEVEL.Core.Const.GlobalAppData.AGuideViewModelTopic;
             }
         }
     }
@@ -109,7 +109,7 @@ public partial class AGuideViewModel : BaseViewModel, INavigationAware {
         }
         else{
             if (!string.IsNullOrEmpty(TopicUrl)){
-                EVNEVEL.Core.Const.GlobalAppData.GuideViewModelTopic = TopicUrl;
+                EVNEVEL.Core.Const.GlobalAppData.AGuideViewModelTopic = TopicUrl;
             }
         }
     }

@@ -9,10 +9,7 @@
 using System;
 
 using welneNia;
-using welneNia.Configurations;
 using welneNia.Interfaces;
-using welneNia.Models;
-using welneNia.Views;
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
 using welneNia.Base;
@@ -193,89 +190,6 @@ namespace EVNEVEL.Core.ViewModels
             if (viewName.ToLower() == "merkblatt.chm")
             {
                 _navigationService.NavigateTo("MerkblattViewModel");
-            }
-
-            //-> EVNEVEL
-            if (viewName.ToLower() == "evnevel_2010.chm")
-            {
-                if (!string.IsNullOrEmpty(topicName))
-                {
-                    _navigationService.NavigateTo("EVNEVELViewModel", new CHMParameter() { _FileName = "Regulations/EVNEVEL_2010.chm", _TopicUrl = topicName });
-                }
-                else
-                {
-                    _navigationService.NavigateTo("EVNEVELViewModel");
-                }
-            }
-
-            //-> AwSV
-            if (viewName.ToLower() == "awsv.chm")
-            {
-                if (!string.IsNullOrEmpty(topicName))
-                {
-                    _navigationService.NavigateTo("AwSVViewModel", new CHMParameter() { _FileName = "Regulations/AwsV.chm", _TopicUrl = topicName });
-                }
-                else
-                {
-                    _navigationService.NavigateTo("AwSVViewModel");
-                }
-            }
-
-            if (viewName.ToLower() == "stoffe.chm")
-            {
-                _navigationService.NavigateTo("StoffeViewModel");
-            }
-
-            if (viewName.ToLower() == "gemische.chm")
-            {
-                _navigationService.NavigateTo("GemischViewModel");
-            }
-
-            if (viewName.ToLower() == "ba.chm")
-            {
-                _navigationService.NavigateTo("BetriebsanweisungViewModel");
-            }
-
-            if (viewName.ToLower() == "fb.chm")
-            {
-                _navigationService.NavigateTo("FachbetriebViewModel");
-            }
-
-            if (viewName.ToLower() == "pp.chm")
-            {
-                _navigationService.NavigateTo("PruefpflichtViewModel");
-            }
-
-            if (viewName.ToLower() == "vawsen.chm")
-            {
-                _navigationService.NavigateTo("VAwSViewModel");
-            }
-
-            if (viewName.ToLower() == "katalog.chm")
-            {
-                _navigationService.NavigateTo("WGKViewModel");
-            }
-
-            if (viewName.ToLower() == "pribebex.chm")
-            {
-                _navigationService.NavigateTo("PRIBEBEXViewModel");
-            }
-
-            if (viewName.ToLower() == "merkblatt.chm")
-            {
-                _navigationService.NavigateTo("MerkblattViewModel");
-            }
-
-            // Hands viewName itself to the service as a screen key, with the topic in a
-            // CHMParameter that sets no _FileName, or with no parameter when the topic is null or
-            // empty.
-            if (!string.IsNullOrEmpty(topicName))
-            {
-                _navigationService.NavigateTo(viewName, new CHMParameter() { _TopicUrl = topicName });
-            }
-            else
-            {
-                _navigationService.NavigateTo(viewName);
             }
 
         }

@@ -52,7 +52,7 @@ namespace EVNEVEL.Core.ViewModels
             }
             
             ExternalFiles = new List<string>();
-            ExternalFiles.Add("ProdSG.chm.chm");
+            ExternalFiles.Add("ProdSG.chm");
 
             // The main file carries a folder prefix, while the entries in ExternalFiles are bare
             // names.

@@ -90,7 +90,15 @@ public partial class GHSViewModel : BaseViewModel
 
     private void doSearchTermFilter()
     {
-
+        if (!string.IsNullOrEmpty(SearchTerm))
+        {
+            FilteredList = new ObservableCollection<GHSSubstance>(FilteredList.Where(x =>
+            (x.NameInt is not null && x.NameInt.Contains(SearchTerm)) ||
+            (x.NameDe is not null && x.NameDe.Contains(SearchTerm)) ||
+            (x.CASNo is not null && x.CASNo.Contains(SearchTerm)) ||
+            (x.ECNo is not null && x.ECNo.Contains(SearchTerm)) ||
+            (x.IndexNo is not null && x.IndexNo.Contains(SearchTerm))));
+        }
     }
 
 

@@ -347,23 +347,23 @@ public partial class GemischViewModel : BaseViewModel, INavigationAware
 			return;
 		}
         int wknr = 0;
-        // WGK.Gemische and WGK.nicht both become 0, schwach becomes 1, stark 2 and extrem 3. For
-        // example, a substance classed stark is added with TheWGK = 2.
+        // WGK.awg and WGK.nwg both become 0, WGK1 becomes 1, WGK2 2 and WGK3 3. For
+        // example, a substance classed WGK2 is added with TheWGK = 2.
         switch (wk.TheWGK)
         {
-            case WGK.Gemische:
+            case WGK.awg:
                 wknr = 0;
                 break;
-            case WGK.nicht:
+            case WGK.nwg:
                 wknr = 0;
                 break;
-            case WGK.schwach:
+            case WGK.WGK1:
                 wknr = 1;
                 break;
-            case WGK.stark:
+            case WGK.WGK2:
                 wknr = 2;
                 break;
-            case WGK.extrem:
+            case WGK.WGK3:
                 wknr = 3;
                 break;
                 default:

@@ -12,7 +12,6 @@ using CommunityToolkit.Mvvm.Messaging;
 using welneNia;
 using welneNia.Base;
 using welneNia.Const;
-using welneNia.Enums;
 using welneNia.Extensions;
 using welneNia.Interfaces;
 using welneNia.Messages;
@@ -74,7 +73,7 @@ namespace EVNEVEL.Core.ViewModels
             ShowBackButton = false;
             PageHeader = GlobalAppData.SoftwareName;
             PageSubHeader = "EVNEVEL / AwSV / Baurecht / Abscheider";
-            Icon = new Uri(String.Format(GlobalAppData.ImageSource, "PRIBEBEX.png"), UriKind.Absolute);
+            Icon = new Uri(String.Format(GlobalAppData.ImageSource, "PRIBEBEX"), UriKind.Absolute);
             createMainMenu();
             NewInVersion = "Neu in Version 2.5.0: Videotutorials, Bugfixes";
             // Must come before any update check, because the generated setter calls

@@ -25,7 +25,7 @@ using EVNEVELGlobal.Enums;
 
 namespace EVNEVEL.Core.ViewModels
 {
-    public partial class KatasterViewModel : BaseViewModel
+    public partial class KatasterViewModel : BaseViewModel, welneNia.INavigationAware
     {
         #region public bindings
 
@@ -456,8 +456,8 @@ namespace EVNEVEL.Core.ViewModels
         /// <summary>
         /// Makes one pass over AnlagenList that counts sub-installations, tallies hazard levels
         /// into k1–k5 and sums volumes per water hazard class into k6–k10. Example: one
-        /// installation with level A, WGK2 and volume 10, plus one with level nb that is computed
-        /// from two WGK3 sub-installations of 5 and 3, gives k1=1, k5=1, k6=10, k7=8 and two
+        /// installation with level StufeA, WGK1 and volume 10, plus one with level keine that is computed
+        /// from two WGK2 sub-installations of 5 and 3, gives k1=1, k5=1, k6=10, k7=8 and two
         /// sub-installations.
         /// </summary>
         private void buildAnlagenStats()
@@ -488,19 +488,19 @@ namespace EVNEVEL.Core.ViewModels
                     // Levels that are not listed here are not counted in any slice.
                     switch (a.Stufe)
                     {
-                        case EVNEVELGlobal.Enums.Stufe.nb:
+                        case EVNEVELGlobal.Enums.Stufe.keine:
                             k5++;
                             break;
-                        case EVNEVELGlobal.Enums.Stufe.A:
+                        case EVNEVELGlobal.Enums.Stufe.StufeA:
                             k1++;
                             break;
-                        case EVNEVELGlobal.Enums.Stufe.B:
+                        case EVNEVELGlobal.Enums.Stufe.StufeB:
                             k2++;
                             break;
-                        case EVNEVELGlobal.Enums.Stufe.C:
+                        case EVNEVELGlobal.Enums.Stufe.StufeC:
                             k3++;
                             break;
-                        case EVNEVELGlobal.Enums.Stufe.D:
+                        case EVNEVELGlobal.Enums.Stufe.StufeD:
                             k4++;
                             break;
                         default:
@@ -514,19 +514,19 @@ namespace EVNEVEL.Core.ViewModels
                     {
                         switch (a.Wgk)
                         {
-                            case EVNEVELGlobal.Enums.WGK.WGK1:
+                            case EVNEVELGlobal.Enums.WGK.nwg:
                                 k10 += a.Volumen;
                                 break;
-                            case EVNEVELGlobal.Enums.WGK.WGKnk:
+                            case EVNEVELGlobal.Enums.WGK.awg:
                                 k9 += a.Volumen;
                                 break;
-                            case EVNEVELGlobal.Enums.WGK.WGK2:
+                            case EVNEVELGlobal.Enums.WGK.WGK1:
                                 k6 += a.Volumen;
                                 break;
-                            case EVNEVELGlobal.Enums.WGK.WGK3:
+                            case EVNEVELGlobal.Enums.WGK.WGK2:
                                 k7 += a.Volumen;
                                 break;
-                            case EVNEVELGlobal.Enums.WGK.WGK4:
+                            case EVNEVELGlobal.Enums.WGK.WGK3:
                                 k8 += a.Volumen;
                                 break;
                             default:
@@ -541,19 +541,19 @@ namespace EVNEVEL.Core.ViewModels
                             {
                                 switch (t.Wgk)
                                 {
-                                    case EVNEVELGlobal.Enums.WGK.WGK1:
+                                    case EVNEVELGlobal.Enums.WGK.nwg:
                                         k10 += t.Volumen;
                                         break;
-                                    case EVNEVELGlobal.Enums.WGK.WGKnk:
+                                    case EVNEVELGlobal.Enums.WGK.awg:
                                         k9 += t.Volumen;
                                         break;
-                                    case EVNEVELGlobal.Enums.WGK.WGK2:
+                                    case EVNEVELGlobal.Enums.WGK.WGK1:
                                         k6 += t.Volumen;
                                         break;
-                                    case EVNEVELGlobal.Enums.WGK.WGK3:
+                                    case EVNEVELGlobal.Enums.WGK.WGK2:
                                         k7 += t.Volumen;
                                         break;
-                                    case EVNEVELGlobal.Enums.WGK.WGK4:
+                                    case EVNEVELGlobal.Enums.WGK.WGK3:
                                         k8 += t.Volumen;
                                         break;
                                     default:
@@ -574,7 +574,7 @@ namespace EVNEVEL.Core.ViewModels
             }
             TeilAnlagenProStandort = anzTeilanlage;
 
-            // The slices are in fixed order, with "-" counting installations of level nb.
+            // The slices are in fixed order, with "-" counting installations of level keine.
             PieSeriesItemSource newStufen = new PieSeriesItemSource();
             newStufen.Data = new List<PieSeriesItem>();
             newStufen.Data.Add(new PieSeriesItem() { Label = "-", Value = k5 });

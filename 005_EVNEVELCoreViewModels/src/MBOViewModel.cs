@@ -13,7 +13,7 @@ using welneNia.Interfaces;
 
 namespace EVNEVEL.Core.ViewModels
 {
-    public partial class MBOViewModel : BaseViewModel
+    public partial class MBOViewModel : BaseViewModel, INavigationAware
     {
         private readonly ISettingsService _settings;
         public MBOViewModel(ICoreNavigationService navigationService, ISettingsService settings) : base(navigationService)

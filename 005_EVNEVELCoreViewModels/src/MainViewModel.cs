@@ -9,7 +9,6 @@ using welneNia;
 using welneNia.Interfaces;
 using CommunityToolkit.Mvvm.ComponentModel;
 using welneNia.Base;
-using welneNia.Configurations;
 
 namespace EVNEVEL.Core.ViewModels
 {

@@ -125,7 +125,7 @@ namespace EVNEVEL.Core.ViewModels
             // The ObservableCollection constructor copies the items into a new collection. Items
             // added to ContactList later do not appear here.
             this.Contacts = new ObservableCollection<Contact>(Contacts.ContactList);
-            this.VELVORIOContacts = new ObservableCollection<Contact>(VELVORIOContacts.ContactList);
+            this.VelvoRioContacts = new ObservableCollection<Contact>(VELVORIOContacts.ContactList);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace EVNEVEL.Core.ViewModels
             Description = @"Wir sind zugelassene Überwachungsstelle (ZÜS) im Bereich Explosionsgefährdungen und anerkannte Sachverständigenorganisation nach AwSV für die Prüfung von Anlagen zum Umgang mit wassergefährdenden Stoffen. Unsere Experten für Tankanlagen und Gewässerschutz unterstützen Sie bei der Realisierung von Projekten oder der Suche nach Partnern für die Planung und Ausführung.";
 
             //VELVORIO
-            VELVORIODescription = @"Die TORRERIX SÜD Akademie ist einer der führenden Anbieter beruflicher Aus- und Weiterbildung im deutschsprachigen Raum. Mit mehr als 600 Seminarthemen in den Bereichen Management, Technik und Gesundheit sind wir Ihr professioneller Weiterbildungspartner.<br>Als Unternehmen sichern Sie durch Bildungsinvestitionen Ihren wirtschaftlichen Erfolg, Sie fördern das Wissen, die Motivation und das Engagement Ihrer Mitarbeiter, und Sie stärken damit Ihre internationale Wettbewerbsfähigkeit. Als Bildungsdienstleister ist die TORRERIX SÜD Akademie Ihr dauerhafter Partner und Begleiter, das gemeinsame Ziel ist Ihre langfristige und solide Entwicklung.";
+            VelvoRioDescription = @"Die TORRERIX SÜD Akademie ist einer der führenden Anbieter beruflicher Aus- und Weiterbildung im deutschsprachigen Raum. Mit mehr als 600 Seminarthemen in den Bereichen Management, Technik und Gesundheit sind wir Ihr professioneller Weiterbildungspartner.<br>Als Unternehmen sichern Sie durch Bildungsinvestitionen Ihren wirtschaftlichen Erfolg, Sie fördern das Wissen, die Motivation und das Engagement Ihrer Mitarbeiter, und Sie stärken damit Ihre internationale Wettbewerbsfähigkeit. Als Bildungsdienstleister ist die TORRERIX SÜD Akademie Ihr dauerhafter Partner und Begleiter, das gemeinsame Ziel ist Ihre langfristige und solide Entwicklung.";
 
             //Fachbetrieb / EVNEVEL
             FachbetriebHeader = @"TORRERIX SÜD zertifiziert Sie als Fachbetrieb nach Wasserhaushaltsgesetz gemäß § 62 AwSV";

@@ -16,7 +16,6 @@ using welneNia.Base;
 using CommunityToolkit.Mvvm.Input;
 using EVNEVELGlobal.Model;
 using System.Collections.Generic;
-using welneNia.Plugin.DataEntryService;
 
 namespace EVNEVEL.Core.ViewModels
 {

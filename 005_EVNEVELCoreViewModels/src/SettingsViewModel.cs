@@ -6,11 +6,9 @@ using welneNia.Base;
 using welneNia.Const;
 using welneNia.Interfaces;
 using welneNia.Messages;
-using welneNia.Model;
 using System;
 using System.IO;
 using EVNEVEL.Core.Interfaces;
-using EVNEVEL.Core.Model;
 
 
 namespace EVNEVEL.Core.ViewModels

@@ -8,7 +8,6 @@ using CommunityToolkit.Mvvm.Input;
 using CommunityToolkit.Mvvm.ComponentModel;
 using welneNia.Base;
 using welneNia.Interfaces;
-using welneNia.Models.Base;
 using EVNEVEL.Core.Interfaces;
 
 namespace EVNEVEL.Core.ViewModels

@@ -14,10 +14,7 @@ using CommunityToolkit.Mvvm.Input;
 using welneNia;
 using welneNia.Base;
 using welneNia.Const;
-using welneNia.Enums;
 using welneNia.Interfaces;
-using welneNia.Model;
-using welneNia.service;
 using welneNia.Utils;
 using Newtonsoft.Json;
 using EVNEVEL.Core.Interfaces;
@@ -151,8 +148,8 @@ public partial class TagebuchViewModel : BaseViewModel, INavigationAware
         // Without cross-restart caching, the static cache keeps the diary only while the app runs,
         // so returning to the page shows it again.
         if (!GlobalAppData.CacheOverAppEnd)
-            if (Const.GlobalAppData.AbscheiderProjectCache != null)
-                Project = Const.GlobalAppData.AbscheiderProjectCache;
+            if (Const.GlobalAppData.TagebuchProjectCache != null)
+                Project = Const.GlobalAppData.TagebuchProjectCache;
 
         try
         {
@@ -194,7 +191,7 @@ public partial class TagebuchViewModel : BaseViewModel, INavigationAware
         }
         else
         {
-            Const.GlobalAppData.AbscheiderProjectCache = Project;
+            Const.GlobalAppData.TagebuchProjectCache = Project;
         }
 
         // Written in both modes, so the recent files always survive an app restart.

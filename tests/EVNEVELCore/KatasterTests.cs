@@ -1,0 +1,93 @@
+/*
+ * The plant register (Kataster) through its view model on a real SQLite file: new site, plant with
+ * sub-units, save, reload from the file, statistics, copy, delete answered No and Yes, and the
+ * last site restored after leaving the page.
+ */
+using EVNEVEL.Core.ViewModels;
+using EVNEVELGlobal.AnlagenDoku;
+using EVNEVELGlobal.Enums;
+using Xunit;
+
+namespace EVNEVEL.Core.Tests
+{
+    [Collection("EVNEVELCore")]
+    public class KatasterTests
+    {
+        // rows in the database file, read on a connection of its own
+        static (int, int, int) Rows(string file)
+        {
+            using var db = new SQLite.SQLiteConnection(file);
+            return (db.Table<Standort>().Count(), db.Table<Anlage>().Count(), db.Table<Teilanlage>().Count());
+        }
+
+        // the site's plants are loaded in the background after a site is selected
+        static void Select(KatasterViewModel vm, Action selecting)
+        {
+            var loaded = false;
+            vm.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(vm.AnlagenList)) loaded = true; };
+            selecting();
+            Core.Wait(() => loaded && vm.WGKList != null);
+        }
+
+        [Fact]
+        public void Kataster_SitePlantsSubUnits_SaveReloadCopyDelete()
+        {
+            using var core = new Core();
+            string file = Const.GlobalAppData.DBFilePath;
+            var vm = core.Get<KatasterViewModel>();
+            core.Nav.Show(vm);
+            Core.Wait(() => vm.StandortList != null);
+
+            vm.SelectedMainTab = 3;                                          // sites
+            Select(vm, () => vm.NewCommand.Execute(null));
+            vm.SelectedStandort.StandortName = "Werk Nord";
+            vm.SelectedMainTab = 0;                                          // plants
+            vm.NewCommand.Execute(null);
+            vm.SelectedAnlage.Bezeichnung = "Tanklager";
+            vm.SelectedAnlage.CalcFromTeilanalgen = true;                    // volume from sub-units
+            vm.SelectedSubTab = 1;                                           // sub-units
+            vm.NewCommand.Execute(null);
+            vm.SelectedTeilanlage.Wgk = WGK.WGK1;
+            vm.SelectedTeilanlage.Volumen = 10;
+            vm.NewCommand.Execute(null);
+            vm.SelectedTeilanlage.Wgk = WGK.WGK3;
+            vm.SelectedTeilanlage.Volumen = 5;
+            vm.SaveCommand.Execute(null);
+            Core.Wait(() => Rows(file) == (1, 1, 2));
+
+            // the next visit reads everything back from the file
+            core.Nav.Show(null);
+            var again = core.Get<KatasterViewModel>();
+            Core.Wait(() => again.AnlagenList?.Count == 1 && again.WGKList != null);
+            core.Nav.Show(again);
+            var plant = again.SelectedAnlage;
+            Assert.Equal("Werk Nord", again.SelectedStandort.StandortName);
+            Assert.Equal(new[] { 10.0, 5.0 }, plant.Teilanlagen.OrderByDescending(t => t.Volumen).Select(t => t.Volumen));
+            Assert.All(plant.Teilanlagen, t => Assert.Equal(plant.ID, t.AnlagenID));
+            Assert.Equal(15, plant.Volumen);
+            Assert.Equal(new[] { 0.0, 10, 0, 5 }, again.WGKList.Data.Select(d => d.Value));   // "-", "1", "2", "3"
+            Assert.Equal(1, again.StufenList.Data.Sum(d => d.Value));
+
+            // copy the site with its plant and sub-units
+            again.SelectedMainTab = 3;
+            Select(again, () => again.CopyCommand.Execute(null));
+            Core.Wait(() => Rows(file) == (2, 2, 4));
+            Assert.Equal("Werk Nord (Kopie)", again.SelectedStandort.StandortName);
+            Assert.Equal(2, again.AnlagenList[0].Teilanlagen.Count);
+            Assert.NotEqual(plant.ID, again.AnlagenList[0].ID);
+
+            // delete the copy: No keeps it, Yes deletes site, plant and sub-units
+            core.Dialog.Answer = false;
+            again.DeleteCommand.Execute(null);
+            Assert.Equal((2, 2, 4), Rows(file));
+            core.Dialog.Answer = true;
+            again.DeleteCommand.Execute(null);
+            Core.Wait(() => Rows(file) == (1, 1, 2) && again.StandortList.Count == 1);
+
+            // leaving the page remembers the selected site
+            var second = again.StandortList[0];
+            core.Nav.Show(null);
+            Assert.Equal(second.ID, core.Settings.GetValue("LastStandort", ""));
+        }
+    }
+}

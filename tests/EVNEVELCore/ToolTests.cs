@@ -1,0 +1,158 @@
+/*
+ * The calculation pages through their view models: substance WGK (Stoffe), mixture WGK (Gemisch),
+ * hazard level (Stufen), retention volume R1, separator sizing (AbscheiderCalc) and the separator
+ * diary (Tagebuch), with saving to a file, loading back and the project kept when leaving a page.
+ */
+using EVNEVEL.Core.ViewModels;
+using EVNEVELGlobal.Enums;
+using EVNEVELGlobal.Model;
+using EVNEVELGlobal.WGKModel;
+using welneNia;
+using Xunit;
+
+namespace EVNEVEL.Core.Tests
+{
+    [Collection("EVNEVELCore")]
+    public class ToolTests
+    {
+        [Fact]
+        public void Stoffe_TickedHStatementsGiveWGK_SavedAndLoadedBack()
+        {
+            using var core = new Core();
+            var vm = core.Get<StoffeViewModel>();
+            vm.Project.Medium.HList.First(h => h.HStatementName == "H410").Selected = true;
+            Assert.Equal(2, vm.Project.Medium.WGK);
+            vm.Project.Medium.HList.First(h => h.HStatementName == "H413").Selected = true;
+            Assert.Equal(3, vm.Project.Medium.WGK);
+
+            core.Dialog.SavePath = core.File("stoff.whgst");
+            vm.SaveCommand.Execute(null);
+            var loaded = core.Get<StoffeViewModel>();
+            core.Dialog.OpenPath = core.Dialog.SavePath;
+            loaded.LoadCommand.Execute(null);
+            Assert.Equal(3, loaded.Project.Medium.WGK);
+            Assert.Equal(new[] { "H410", "H413" }, loaded.Project.Medium.HList.Where(h => h.Selected).Select(h => h.HStatementName));
+        }
+
+        [Fact]
+        public void Gemisch_SubstancesFromCatalogueGiveWGK_SavedAndLoadedBack()
+        {
+            using var core = new Core();
+            var catalogue = core.Get<EVNEVEL.Core.Interfaces.IWGKService>().openWGKList();
+            var vm = core.Get<GemischViewModel>();
+            core.Nav.Picked = catalogue.First(x => x.Term == "Ethanol");     // WGK 1
+            vm.SelectCommand.Execute(null);
+            vm.Project.SelectedStoff.Menge = 96;
+            core.Nav.Picked = catalogue.First(x => x.Term == "Benzol");      // WGK 3
+            vm.SelectCommand.Execute(null);
+            vm.Project.SelectedStoff.Menge = 4;
+            core.Nav.Picked = null;                                          // picker cancelled
+            vm.SelectCommand.Execute(null);
+
+            Assert.Equal(new[] { 1, 3 }, vm.Project.Stoffe.Select(s => s.TheWGK));
+            Assert.Equal(WGK.WGK3, vm.Project.TheWGK);                       // 4 % WGK 3 >= 3 %
+
+            core.Dialog.SavePath = core.File("gemisch.whgge");
+            vm.SaveCommand.Execute(null);
+            var loaded = core.Get<GemischViewModel>();
+            core.Dialog.OpenPath = core.Dialog.SavePath;
+            loaded.LoadCommand.Execute(null);
+            Assert.Equal(new[] { "Ethanol", "Benzol" }, loaded.Project.Stoffe.Select(s => s.StoffName));
+            Assert.Equal(WGK.WGK3, loaded.Project.TheWGK);
+        }
+
+        [Fact]
+        public void Stufen_AmountAndWGKGiveLevel_KeptWhenLeavingThePage()
+        {
+            using var core = new Core();
+            var vm = core.Get<StufenViewModel>();
+            core.Nav.Show(vm);
+            vm.Project.AmountWGK2 = 50;                                      // m³
+            Assert.Equal(WGK.WGK2, vm.Project.TheWGK);
+            Assert.Equal(Stufe.StufeC, vm.Project.TheStufe);
+
+            core.Nav.Show(null);
+            var again = core.Get<StufenViewModel>();
+            core.Nav.Show(again);
+            Assert.Equal(50, again.Project.AmountWGK2);
+            Assert.Equal(Stufe.StufeC, again.Project.TheStufe);
+        }
+
+        [Fact]
+        public void R1_LeakOutflowOverReactionTime()
+        {
+            using var core = new Core();
+            var vm = core.Get<R1ViewModel>();
+            core.Nav.Show(vm, new IndexParameter() { SelctedIndex = 0 });
+            vm.Project.A = 0.0005;
+            vm.NormleckCommand.Execute(null);                                // 1 cm²
+            vm.DichteCommand.Execute("1000");
+            vm.Project.tT = 600;
+            vm.Project.tR = 300;
+            Assert.Equal(900, vm.Project.tA);
+            Assert.Equal(0.239, vm.Project.R1, 3);                           // 3600·A·0.6·√(2·g·h) · tA/3600
+
+            core.Nav.Show(vm, new IndexParameter() { SelctedIndex = 1 });      // link "goto:R1-1"
+            Assert.Equal(1, vm.Project.R1Type);
+        }
+
+        [Fact]
+        public void AbscheiderCalc_AreaAndRainGiveNominalSize()
+        {
+            using var core = new Core();
+            var vm = core.Get<AbscheiderCalcViewModel>();
+            vm.Project.R = 0.03;
+            vm.Project.A1 = 200;                                             // m², Qr = 6 l/s
+            Assert.Equal(6, vm.Project.Qr, 6);
+            Assert.Equal(6, vm.Project.NominalSize, 6);
+            Assert.Equal(6, vm.Project.NominalSizeGewaehlt);
+        }
+
+        [Fact]
+        public void Tagebuch_AddAndDeleteInspectionAndSubstance()
+        {
+            using var core = new Core();
+            var vm = core.Get<TagebuchViewModel>();
+            vm.AddDateCommand.Execute(null);
+            vm.AddStoffCommand.Execute(null);
+            Assert.Single(vm.Project.UebrpreufungenYear);
+            Assert.Single(vm.Project.EntnommeneStoffeYear);
+
+            vm.SelectedUeberpruefung = vm.Project.Uebrpreufungen[0];
+            core.Dialog.Answer = false;                                      // "löschen?" - No
+            vm.DeleteDateCommand.Execute(null);
+            Assert.Single(vm.Project.Uebrpreufungen);
+            core.Dialog.Answer = true;
+            vm.DeleteDateCommand.Execute(null);
+            Assert.Empty(vm.Project.Uebrpreufungen);
+
+            vm.SelectedStoff = vm.Project.EntnommeneStoffe[0];
+            vm.DeleteStoffCommand.Execute(null);
+            Assert.Empty(vm.Project.EntnommeneStoffe);
+        }
+
+        // each page keeps its own project / topic for the session (CacheOverAppEnd off)
+        [Fact]
+        public void SessionCache_AbscheiderCalcAndTagebuch_GuideAndAGuide_AreSeparate()
+        {
+            using var core = new Core(cacheOverAppEnd: false);
+            var calc = core.Get<AbscheiderCalcViewModel>();
+            core.Nav.Show(calc);
+            calc.Project.A1 = 123;
+            core.Nav.Show(null);
+            var diary = core.Get<TagebuchViewModel>();
+            core.Nav.Show(diary);
+            Assert.NotSame(calc.Project, diary.Project);
+            core.Nav.Show(null);
+            Assert.Same(calc.Project, core.Get<AbscheiderCalcViewModel>().Project);
+
+            var guide = core.Get<GuideViewModel>();
+            core.Nav.Show(guide);
+            guide.TopicUrl = "wegweiser_7.htm";
+            core.Nav.Show(null);
+            var aguide = core.Get<AGuideViewModel>();
+            core.Nav.Show(aguide);
+            Assert.NotEqual("wegweiser_7.htm", aguide.FirstTopicUrl);
+        }
+    }
+}
