@@ -20,7 +20,7 @@ namespace welneNia.Tests
 
             MenuItem stufen = MenuItemsHelper.getMenuItemEVNEVEL("Stufen");
             Assert.Equal("StufenViewModel", stufen.ViewModelName);
-            Assert.Equal(new Uri("pack://application:,,,/EVNEVEL;component/Images/Stufen.png"), stufen.IconUri);
+            Assert.Equal(new Uri("pack://application:,,,/EVNEVEL;component/Assets/Stufen.png"), stufen.IconUri);
             Assert.Null(MenuItemsHelper.getMenuItemEVNEVEL("stufen"));
             Assert.Equal(ToolGroup.Baurecht, MenuItemsHelper.getMenuItemEVNEVEL("MBO").TheToolGroup);
         }

@@ -17,7 +17,7 @@ namespace welneNia.Tests
             if (!UriParser.IsKnownScheme("pack"))
                 UriParser.Register(new GenericUriParser(GenericUriParserOptions.GenericAuthority), "pack", -1);
             if (string.IsNullOrEmpty(GlobalAppData.ImageSource))
-                GlobalAppData.ImageSource = "pack://application:,,,/EVNEVEL;component/Images/{0}.png";
+                GlobalAppData.ImageSource = "pack://application:,,,/EVNEVEL;component/Assets/{0}.png";
         }
     }
 
