@@ -12,7 +12,6 @@ using CommunityToolkit.Mvvm.DependencyInjection;
 using DevExpress.Xpf.Core;
 using DevExpress.Xpf.Dialogs;
 using DevExpress.XtraReports.Security;
-using welneNia.Core.Views;
 using welneNia.Interfaces;
 using welneNia.Services;
 using Microsoft.Extensions.DependencyInjection;
@@ -29,7 +28,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Linq;
-using EVNEVEL.Core.Interfaces.ViewModel;
 using System.Xml.Linq;
 using welneNia.Const;
 
@@ -69,6 +67,9 @@ namespace EVNEVEL
         /// </summary>
         public App()
         {
+            DispatcherUnhandledException += App_DispatcherUnhandledException;
+            AppDomain.CurrentDomain.UnhandledException += CurrentDomainOnUnhandledException;
+            TaskScheduler.UnobservedTaskException += TaskSchedulerOnUnobservedTaskException;
             Services = ConfigureServices();
             // Ioc.Default accepts one configuration per process, and a second call throws, so this
             // belongs only in the single App constructor.
@@ -512,6 +513,9 @@ namespace EVNEVEL
                 settings.UpgradeRequired = false;
                 settings.Save();
             }
+            // Home and the help viewer read these from GlobalAppData.
+            GlobalAppData.AutoUpdateCheck = settings.AutoUpdateCheck;
+            GlobalAppData.ChmZoom = settings.ChmZoom;
             string datapath;
             Environment.SpecialFolder locationfolder = Environment.SpecialFolder.MyDocuments;
             datapath = Environment.GetFolderPath(locationfolder);

@@ -26,6 +26,8 @@ namespace DevExpress.Xpf.Grid
     {
         public event CellValueChangedEventHandler CellValueChanged;
 
+        public event CellValueChangedEventHandler CellValueChanging;
+
         public void CommitEditing()
         {
         }
@@ -95,7 +97,7 @@ namespace DevExpress.Xpf.WindowsUI
         }
     }
 
-    public class PageView : ItemsControl
+    public class PageView : TabControl
     {
     }
 }

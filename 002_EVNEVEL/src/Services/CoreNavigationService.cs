@@ -1,6 +1,5 @@
 using DevExpress.Xpf.Dialogs;
 using DevExpress.Xpf.WindowsUI;
-using welneNia.Class;
 using welneNia.Interfaces;
 using Microsoft.Win32;
 using System.Windows;

@@ -37,9 +37,9 @@ namespace EVNEVEL.Services
 			DaysLeft = t.DaysToEndProp;
 			switch( rt )
 			{
-				case TrialMaker.RunTypes.OutOfDate:
+				case TrialMaker.RunTypes.Expired:
 					break;
-				case TrialMaker.RunTypes.Registered:
+				case TrialMaker.RunTypes.Full:
 					GlobalAppData.isTrial = false;
 					IsAuthenticated = true;
 					break;

@@ -7,7 +7,6 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using System.Windows.Controls;
 using EVNEVEL.Core.ViewModels;
-using EVNEVEL.Core.ViewModels.Base;
 using EVNEVEL.Interfaces;
 using EVNEVELGlobal.Model;
 

@@ -10,7 +10,7 @@ using welneNia.Base;
 using System.Data;
 using System.Net;
 using System.Xml;
-using EVNEVELGlobal.Dialog;
+using System.IO;
 
 namespace EVNEVEL.Services
 {

@@ -11,6 +11,8 @@ namespace EVNEVEL.Views
 		public R1View( R1ViewModel viewModel )
 		{
 			InitializeComponent();
+			// As on the other calculation pages: the view model keeps its project when the window closes.
+			Loaded += ( s, e ) => Window.GetWindow( this ).Closing += ( s2, e2 ) => ViewModel.saveOnClosing();
 			ViewModel = viewModel;
 			DataContext = ViewModel;
 		}

@@ -6,11 +6,9 @@ using welneNia.Messages;
 using welneNia.Wpf.Composite;
 using EVNEVEL.Core.ViewModels;
 using DevExpress.Xpf.Grid;
-using welneNia.Langu;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using static welneNia.Const.GlobalConstData;
 
 namespace EVNEVEL.Views
 {

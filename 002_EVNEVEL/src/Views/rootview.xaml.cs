@@ -12,14 +12,7 @@ using EVNEVEL.Core.ViewModels;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using EVNEVEL.Core.PageViewModels;
-using welneNia.LiteDB;
 using welneNia.Const;
-using EVNEVEL.Models;
-using welneNia.Logger;
-using obneVan.Messager;
-using EVNEVEL.Models.Settings;
-using talreRia;
 
 namespace EVNEVEL.Views
 {
