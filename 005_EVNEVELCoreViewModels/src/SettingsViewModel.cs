@@ -118,7 +118,7 @@ namespace EVNEVEL.Core.ViewModels
         private string activationCode;
         partial void OnActivationCodeChanged(string value)
         {
-            if (ActivationCode == _loginService.makePassword(value))
+            if (value == _loginService.makePassword(LicenceNumber))
             {
                 CanActivate = true;
             }

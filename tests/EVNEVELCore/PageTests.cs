@@ -36,6 +36,18 @@ namespace EVNEVEL.Core.Tests
             Assert.Equal(core.File("neu.db3"), Const.GlobalAppData.DBFilePath);
         }
 
+        [Fact]
+        public void Settings_ActivationCodeMustBelongToTheLicenceNumber()
+        {
+            using var core = new Core();
+            var vm = core.Get<SettingsViewModel>();
+            vm.LicenceNumber = "L-1";
+            vm.ActivationCode = "A-L-2";
+            Assert.False(vm.CanActivate);
+            vm.ActivationCode = "A-L-1";
+            Assert.True(vm.CanActivate);
+        }
+
         // a tile click as the menu views do it: "X/d" opens X at index d, "...OrderViewModel" the shop
         static void Click(BaseViewModel page, string tag)
         {

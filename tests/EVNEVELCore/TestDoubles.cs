@@ -126,7 +126,7 @@ namespace EVNEVEL.Core.Tests
         public bool Login(string LicNo) => false;
         public int getDaysLeft() => 0;
         public bool CheclLicNo(string LicNo) => false;
-        public string makePassword(string LicNo) => "";
+        public string makePassword(string LicNo) => "A-" + LicNo;
         public void makeHideFile() { }
         public void saveLicNo(string LicNo) => SavedLicNo = LicNo;
         public void saveShowUpdateInfo(bool show) { }

@@ -67,9 +67,12 @@ namespace EVNEVEL.Core.Tests
             using var core = new Core();
             var vm = core.Get<StufenViewModel>();
             core.Nav.Show(vm);
+            var changed = new List<string>();
+            vm.Project.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
             vm.Project.AmountWGK2 = 50;                                      // m³
             Assert.Equal(WGK.WGK2, vm.Project.TheWGK);
             Assert.Equal(Stufe.StufeC, vm.Project.TheStufe);
+            Assert.Contains("TheStufe", changed);                            // the page shows the new level
 
             core.Nav.Show(null);
             var again = core.Get<StufenViewModel>();

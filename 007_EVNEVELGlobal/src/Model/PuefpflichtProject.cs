@@ -46,6 +46,7 @@ namespace EVNEVELGlobal.Model
             set
             {
                 theStufe = value;
+                OnPropertyChanged("TheStufe");
             }
         }
 
