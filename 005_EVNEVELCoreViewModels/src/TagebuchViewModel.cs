@@ -139,6 +139,7 @@ public partial class TagebuchViewModel : BaseViewModel, INavigationAware
                     Project =
                         JsonConvert.DeserializeObject<AbscheiderProject>(
                             _settings.GetValue(settingValue, string.Empty));
+                    Project.setupValues();
                 }
                 catch
                 {

@@ -134,6 +134,18 @@ namespace EVNEVEL.Core.Tests
             Assert.Empty(vm.Project.EntnommeneStoffe);
         }
 
+        [Fact]
+        public void Tagebuch_RestoredAtNextStart_YearShowsTheDiarysEntries()
+        {
+            using var core = new Core();
+            var vm = core.Get<TagebuchViewModel>();
+            vm.AddDateCommand.Execute(null);
+            vm.saveOnClosing();
+
+            var next = core.Get<TagebuchViewModel>();
+            Assert.Same(next.Project.Uebrpreufungen[0], next.Project.UebrpreufungenYear[0]);
+        }
+
         // each page keeps its own project / topic for the session (CacheOverAppEnd off)
         [Fact]
         public void SessionCache_AbscheiderCalcAndTagebuch_GuideAndAGuide_AreSeparate()
