@@ -263,7 +263,8 @@ namespace EVNEVEL.Core.ViewModels
         private void OpenDB()
         {
             string Path = _dialogService.openFile("evnevelKataster.db3", "Datendateien *.db3|*.db3", "db3");
-            DatabasePath = Path;
+            if (!String.IsNullOrEmpty(Path))
+                DatabasePath = Path;
         }
 
         [RelayCommand]

@@ -37,6 +37,19 @@ namespace EVNEVEL.Core.Tests
         }
 
         [Fact]
+        public void Settings_OpenDatabaseCancelled_KeepsTheDatabase()
+        {
+            using var core = new Core();
+            string db = Const.GlobalAppData.DBFilePath;
+            var vm = core.Get<SettingsViewModel>();
+            core.Nav.Show(vm);
+            core.Dialog.OpenPath = null;                                     // dialog cancelled
+            vm.OpenDBCommand.Execute(null);
+            vm.SaveSettingsCommand.Execute(null);
+            Assert.Equal(db, Const.GlobalAppData.DBFilePath);
+        }
+
+        [Fact]
         public void Settings_ActivationCodeMustBelongToTheLicenceNumber()
         {
             using var core = new Core();
