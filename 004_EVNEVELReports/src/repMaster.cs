@@ -2,7 +2,8 @@
  * Base of the portrait reports. Its ReportHeader prints the logo (xrPictureBox1, public so that
  * ReportService can set the user's logo), the title xrLabelThema and the subtitle
  * xrLabelThemaBeschreibung; the derived reports set both texts or bind them and fill the Detail
- * band. Coordinates use Dpi 254, which is tenths of a millimetre.
+ * band. Coordinates use Dpi 254, which is tenths of a millimetre. AddField adds a caption/value row
+ * to a sheet's Detail band, AddTable lays out a list's captions and value columns.
  */
 using DevExpress.XtraReports.UI;
 using System.ComponentModel;
@@ -18,6 +19,19 @@ namespace EVNEVEL.Reports
         protected DevExpress.XtraReports.UI.XRLabel xrLabelThema;
         protected DevExpress.XtraReports.UI.XRLabel xrLabelThemaBeschreibung;
         public DevExpress.XtraReports.UI.XRPictureBox xrPictureBox1;
+
+        /// <summary>
+        /// Printable width of the page: 1900 upright, 2796 in repMasterQuer.
+        /// </summary>
+        protected float PageWidth = 1900F;
+
+        // Rows of AddField and AddTable: 70 apart, labels 58.42 high; a sheet's captions are 700
+        // wide and its values start at 720.
+        const float RowHeight = 70F;
+        const float LabelHeight = 58.42F;
+        const float CaptionWidth = 700F;
+        const float ValueX = 720F;
+        int fieldCount;
 
         public repMaster()
         {
@@ -77,6 +91,73 @@ namespace EVNEVEL.Reports
             Dpi = 254F;
             Version = "18.1";
             ((ISupportInitialize)this).EndInit();
+        }
+
+        /// <summary>
+        /// Adds the next row of a sheet to Detail: the grey caption at the left and beside it a label
+        /// bound to expression over the rest of the page width. Detail grows to 30 below the rows.
+        /// </summary>
+        protected void AddField(string caption, string expression)
+        {
+            float y = fieldCount * RowHeight;
+            // Detail lists all captions before all values, as the designer wrote them.
+            Detail.Controls.Insert(fieldCount, CaptionLabel(2 * fieldCount + 1, caption, 0F, y, CaptionWidth));
+            Detail.Controls.Add(ValueLabel(2 * fieldCount + 2, expression, ValueX, y, PageWidth - ValueX));
+            fieldCount++;
+            Detail.HeightF = fieldCount * RowHeight + 30F;
+        }
+
+        /// <summary>
+        /// Lays out a list as a table of equal columns over the page width: a header band repeated
+        /// on every page holds the grey captions, rows (one per record) the bound values. The header
+        /// and rows are added to the bands of report, this one or a DetailReportBand.
+        /// </summary>
+        protected void AddTable(XtraReportBase report, Band rows, params (string Caption, string Expression)[] columns)
+        {
+            GroupHeaderBand header = new GroupHeaderBand();
+            header.Dpi = 254F;
+            header.HeightF = RowHeight;
+            header.Name = "GroupHeader1";
+            header.RepeatEveryPage = true;
+            float width = PageWidth / columns.Length;
+            for (int i = 0; i < columns.Length; i++)
+            {
+                // i * PageWidth / n rather than i * width: gives 1677.6 exactly, not 1677.6001
+                float x = i * PageWidth / columns.Length;
+                header.Controls.Add(CaptionLabel(2 * i + 1, columns[i].Caption, x, 0F, width));
+                rows.Controls.Add(ValueLabel(2 * i + 2, columns[i].Expression, x, 0F, width));
+            }
+            rows.HeightF = RowHeight;
+            report.Bands.AddRange(new Band[] { header, rows });
+        }
+
+        /// <summary>
+        /// A grey caption, named xrLabel and number as the designer named the labels.
+        /// </summary>
+        protected static XRLabel CaptionLabel(int number, string text, float x, float y, float width)
+        {
+            XRLabel label = NewLabel(number, x, y, width);
+            label.ForeColor = Color.FromArgb(83, 83, 83);
+            label.StylePriority.UseForeColor = false;
+            label.Text = text;
+            return label;
+        }
+
+        static XRLabel ValueLabel(int number, string expression, float x, float y, float width)
+        {
+            XRLabel label = NewLabel(number, x, y, width);
+            label.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", expression));
+            return label;
+        }
+
+        static XRLabel NewLabel(int number, float x, float y, float width)
+        {
+            XRLabel label = new XRLabel();
+            label.Dpi = 254F;
+            label.LocationFloat = new DevExpress.Utils.PointFloat(x, y);
+            label.Name = "xrLabel" + number;
+            label.SizeF = new SizeF(width, LabelHeight);
+            return label;
         }
     }
 }

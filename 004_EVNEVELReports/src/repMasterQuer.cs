@@ -18,6 +18,7 @@ namespace EVNEVEL.Reports
         private void InitializeComponent()
         {
             ((ISupportInitialize)this).BeginInit();
+            PageWidth = 2796F;
             xrPictureBox1.LocationFloat = new DevExpress.Utils.PointFloat(2296F, 0F);
             xrLabelThema.SizeF = new SizeF(2796F, 80F);
             xrLabelThemaBeschreibung.SizeF = new SizeF(2796F, 76F);
