@@ -35,7 +35,7 @@ namespace ALRILINExample
             if (args.Length > 6) eq.SelectedQS = Enum.Parse<QS>(args[6]);
 
             Console.WriteLine("PSV: " + eq.PSV);
-            Console.WriteLine("Diagramm: " + eq.Diagram + " " + ALRILINDiagram.getDiagrammHeaderDE(eq.Diagram));
+            Console.WriteLine("Diagramm: " + eq.Diagram + (eq.Diagram >= 1 && eq.Diagram <= 9 ? " " + ALRILINDiagram.getDiagrammHeaderDE(eq.Diagram) : ""));
             Console.WriteLine("Kategorie: " + eq.Cat + " (" + eq.CatStringDE + ")");
             if (eq.TheCombi != null)
             {

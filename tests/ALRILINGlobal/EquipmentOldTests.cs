@@ -32,6 +32,24 @@ namespace ALRILINGlobal.Tests
             Assert.StartsWith("Das oben beschriebene Druckgerät", eq.ObjectDE);
         }
 
+        [Theory]
+        [InlineData(null, Pruefzustaendigkeit.ZUES, Pruefzustaendigkeit.keine, Pruefzustaendigkeit.ZUES, 10, 5, 10)]
+        [InlineData("7.1", Pruefzustaendigkeit.bP, Pruefzustaendigkeit.bP, Pruefzustaendigkeit.bP, 2, 5, 10)]
+        public void InspectionFields_FollowBetrSichV2016Or2019SpecialPlant(string nummer, Pruefzustaendigkeit vorI, Pruefzustaendigkeit ap, Pruefzustaendigkeit ipfp, double fAP, double fIP, double fFP)
+        {
+            // table 3, 10 bar, 1000 L: as getPruefzustaendigkeit2016 / 2019mitBesonderenDA give them
+            var eq = new EquipmentOld();
+            eq.EquipmentType = Art.Behaelter;
+            eq.FluidCondition = Zustand.gasfoermig;
+            eq.FluidGroup = Medium.gefährlich;
+            eq.V = 1000;
+            eq.P = 10;
+            eq.BesondereDANr = nummer;
+
+            Assert.Equal(new[] { vorI, ap, ipfp, ipfp }, new[] { eq.PruezustaendigkeitVorI, eq.PruezustaendigkeitAP, eq.PruezustaendigkeitIP, eq.PruezustaendigkeitFP });
+            Assert.Equal(new[] { fAP, fIP, fFP }, new[] { eq.PrueffristAP, eq.PrueffristIP, eq.PrueffristFP });
+        }
+
         [Fact]
         public void CategoryII_ModuleFollowsTheQualitySystem()
         {

@@ -2144,17 +2144,26 @@ namespace ALRILINGlobal.Equipment
         }
 
         /// <summary>
-        /// Raises notifications for the BetrSichV texts and inspection responsibilities. Their
-        /// getters recompute from current inputs, so bound views re-read fresh values after each
-        /// category calculation.
+        /// Sets the inspection responsibilities and intervals from BetrSichV2015Calculation (the
+        /// 2016 rules, the 2019 special-plant rules when BesondereDANr is set) and raises
+        /// notifications for them and for the BetrSichV texts, whose getters recompute from the
+        /// current inputs.
         /// </summary>
         public void calcBetrSichV()
         {
-            switch (EquipmentType)
-            {
-                default:
-                    break;
-            }
+            Pruefzustaendigkeit vorI = Pruefzustaendigkeit.keine, anlage = Pruefzustaendigkeit.keine, ap = Pruefzustaendigkeit.keine, ip = Pruefzustaendigkeit.keine, fp = Pruefzustaendigkeit.keine;
+            double fAnlage, fAP, fIP, fFP;
+            if (string.IsNullOrEmpty(BesondereDANr))
+                BetrSichV2015Calculation.getPruefzustaendigkeit2016(EquipmentType, Tabelle, P, PSV, V, DN, ref vorI, ref anlage, ref ap, ref ip, ref fp, out fAnlage, out fAP, out fIP, out fFP, Beheizt, Toxisch);
+            else
+                BetrSichV2015Calculation.getPruefzustaendigkeit2019mitBesonderenDA(Tabelle, P, PSV, V, DN, ref vorI, ref anlage, ref ap, ref ip, ref fp, out fAnlage, out fAP, out fIP, out fFP, BesondereDANr, P, Beheizt, Toxisch, FluidGroup, false, false);
+            PruezustaendigkeitVorI = vorI;
+            PruezustaendigkeitAP = ap;
+            PruezustaendigkeitIP = ip;
+            PruezustaendigkeitFP = fp;
+            PrueffristAP = fAP;
+            PrueffristIP = fIP;
+            PrueffristFP = fFP;
 
             OnPropertyChanged("BetrSichVHeader");
             OnPropertyChanged("BetrSichVSubHeader");
