@@ -192,6 +192,11 @@ namespace EVNEVEL.Core.ViewModels
                 _navigationService.NavigateTo("MerkblattViewModel");
             }
 
+            if (viewName.ToLower() == "prodsg.chm")
+            {
+                _navigationService.NavigateTo("ProdSGViewModel");
+            }
+
         }
 
         /// <summary>

@@ -102,7 +102,7 @@ namespace EVNEVEL.Core.ViewModels
 
             // Looks up a menu entry by a fixed key. When none is found, PageHeader, PageSubHeader
             // and Icon keep whatever values the base class gives them.
-            MenuItem? MItem = MenuItemsHelper.getMenuItemEVNEVEL("TORRERIX");
+            MenuItem? MItem = MenuItemsHelper.getMenuItemEVNEVEL("TÜV");
             if (MItem != null)
             {
                 PageHeader = MItem.Title;

@@ -166,6 +166,14 @@ public partial class R1ViewModel : BaseViewModel, INavigationAware
         Project.R1Type = value;
     }
 
+    /// <summary>
+    /// A restored, loaded or reset project brings its own tab, so the tab shown is the one printed.
+    /// </summary>
+    partial void OnProjectChanged(R1Project value)
+    {
+        SelectedPage = value.R1Type;
+    }
+
     public void OnNavigatedTo(object parameter)
     {
         // A non-null parameter of any type other than IndexParameter makes this cast throw.

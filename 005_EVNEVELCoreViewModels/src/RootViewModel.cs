@@ -223,6 +223,8 @@ namespace EVNEVEL.Core.ViewModels
             // CacheOverAppEnd defaults to false, so regulation pages keep their last topic only in
             // memory unless the setting enables persistence.
             GlobalAppData.CacheOverAppEnd = _settings.GetBoolValue("CacheOverAppEnd", false);
+            // The settings page's choice; until it is saved, the value App read from its settings.
+            GlobalAppData.AutoUpdateCheck = _settings.GetBoolValue("AutoUpdateCheck", GlobalAppData.AutoUpdateCheck);
             GlobalAppData.SettingsLoaded = true;
             GlobalAppData.LogoPath = _settings.GetStringValue("LogoPath", "");
         }

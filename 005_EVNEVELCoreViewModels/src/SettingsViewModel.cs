@@ -335,6 +335,7 @@ namespace EVNEVEL.Core.ViewModels
             _settings.AddOrUpdateValue("ShowLicenceNumber", ShowLicenceNumber);
             _settings.DeleteValue("LogoPath");
             _settings.AddOrUpdateValue("LogoPath", LogoPath);
+            _settings.AddOrUpdateValue("AutoUpdateCheck", AutoCheckUpdate);
 
 
             GlobalAppData.LogoPath = LogoPath;

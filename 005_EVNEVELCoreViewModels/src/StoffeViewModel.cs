@@ -273,6 +273,7 @@ public partial class StoffeViewModel : BaseViewModel, welneNia.INavigationAware
     {
         // Any new selection discards the project without confirmation, unlike Reset.
         Project = new MediumProject();
+        Project.fillTheLists();
     }
 
     [RelayCommand]
@@ -297,6 +298,7 @@ public partial class StoffeViewModel : BaseViewModel, welneNia.INavigationAware
         if (_dialogService.YesNo("Möchten Sie die Daten wirklich zurücksetzten?", "Daten zurücksetzen"))
         {
             Project = new MediumProject();
+            Project.fillTheLists();
         }
 
     }

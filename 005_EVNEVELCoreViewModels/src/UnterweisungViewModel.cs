@@ -1,7 +1,7 @@
 /*
  * Shows the training topics from a new UnterweisungList with the first one preselected, and opens
- * one fixed PDF through the interaction service. The page header, subtitle and icon come from the
- * menu entry named Unterweisung.
+ * the selected topic's slides from the program folder through the interaction service. The page
+ * header, subtitle and icon come from the menu entry named Unterweisung.
  */
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
@@ -47,9 +47,8 @@ public partial class UnterweisungViewModel : BaseViewModel
     [RelayCommand]
     private void OpenMerkblatt()
     {
-        // The document name is fixed, so this command opens the same file whichever topic is
-        // selected.
-        _IService.openFileFromRegulation("handbuch_mineraloelhaltiges_abwasser_aufl_2.pdf");
+        // FolienName carries the "Files/" folder, which openFileFromFiles puts in front itself.
+        _IService.openFileFromFiles(Path.GetFileName(SelectedUnterweisung.FolienName));
         return;
     }
 }

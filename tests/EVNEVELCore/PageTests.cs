@@ -1,7 +1,8 @@
 /*
  * The other pages through their view models: settings saved to the store and read back at the
- * next start, the menu pages' tiles (Tools, Regulations, Abscheider, Info) each opening its page,
- * a regulation page remembering its topic, and a cross-link from a help file through gotoView.
+ * next start, the training page opening the chosen topic's slides, the menu pages' tiles (Tools,
+ * Regulations, Abscheider, Info) each opening its page, a regulation page remembering its topic,
+ * and a cross-link from a help file through gotoView.
  */
 using EVNEVEL.Core.ViewModels;
 using welneNia;
@@ -37,6 +38,21 @@ namespace EVNEVEL.Core.Tests
         }
 
         [Fact]
+        public void Settings_UpdateCheckUnticked_StaysOffAtNextStart()
+        {
+            using var core = new Core();
+            var vm = core.Get<SettingsViewModel>();
+            vm.AutoCheckUpdate = false;
+            vm.SaveSettingsCommand.Execute(null);
+
+            welneNia.Const.GlobalAppData.AutoUpdateCheck = true;             // as App sets it at start
+            welneNia.Const.GlobalAppData.SettingsLoaded = false;
+            new RootViewModel(core.Nav, core.Interaction, core.Reread()).ShowMenu();
+            Assert.False(welneNia.Const.GlobalAppData.AutoUpdateCheck);
+            welneNia.Const.GlobalAppData.AutoUpdateCheck = true;
+        }
+
+        [Fact]
         public void Settings_OpenDatabaseCancelled_KeepsTheDatabase()
         {
             using var core = new Core();
@@ -59,6 +75,16 @@ namespace EVNEVEL.Core.Tests
             Assert.False(vm.CanActivate);
             vm.ActivationCode = "A-L-1";
             Assert.True(vm.CanActivate);
+        }
+
+        [Fact]
+        public void Unterweisung_OpensTheSelectedTopicsSlides()
+        {
+            using var core = new Core();
+            var vm = core.Get<UnterweisungViewModel>();
+            vm.SelectedUnterweisung = vm.Unterweisungen[1];
+            vm.OpenMerkblattCommand.Execute(null);
+            Assert.Equal("Unterweisungsfolien02.pdf", Assert.Single(core.Interaction.Calls));
         }
 
         // a tile click as the menu views do it: "X/d" opens X at index d, "...OrderViewModel" the shop

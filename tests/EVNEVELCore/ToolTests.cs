@@ -35,6 +35,17 @@ namespace EVNEVEL.Core.Tests
         }
 
         [Fact]
+        public void Stoffe_ResetProject_HasItsListsToTick()
+        {
+            using var core = new Core();
+            var vm = core.Get<StoffeViewModel>();
+            vm.ResetCommand.Execute(null);
+            Assert.Equal(25, vm.Project.Medium.HList.Count);
+            vm.ResetItem = new welneNia.Base.ResetItem();                    // reset list
+            Assert.Equal(66, vm.Project.Medium.RList.Count);
+        }
+
+        [Fact]
         public void Gemisch_SubstancesFromCatalogueGiveWGK_SavedAndLoadedBack()
         {
             using var core = new Core();
@@ -97,6 +108,32 @@ namespace EVNEVEL.Core.Tests
 
             core.Nav.Show(vm, new IndexParameter() { SelctedIndex = 1 });      // link "goto:R1-1"
             Assert.Equal(1, vm.Project.R1Type);
+        }
+
+        [Fact]
+        public void R1_EnteredShutOffTimeAndRate_RecomputeR1()
+        {
+            using var core = new Core();
+            var vm = core.Get<R1ViewModel>();
+            vm.Project.CalctA = false;
+            vm.Project.tA = 1800;
+            Assert.Equal(0.478, vm.Project.R1, 3);                           // default V 0.957 m³/h · 0.5 h
+            vm.Project.CalcV = false;
+            vm.Project.V = 2;
+            Assert.Equal(1, vm.Project.R1, 6);
+        }
+
+        // the tab shown is the one Print reports (R1Type), also for a restored or reset project
+        [Fact]
+        public void R1_ReplacedProject_ShowsItsOwnTab()
+        {
+            using var core = new Core();
+            core.Nav.Show(core.Get<R1ViewModel>(), new IndexParameter() { SelctedIndex = 3 });
+            core.Nav.Show(null);
+            var next = core.Get<R1ViewModel>();
+            Assert.Equal(3, next.SelectedPage);
+            next.ResetCommand.Execute(null);
+            Assert.Equal(next.Project.R1Type, next.SelectedPage);
         }
 
         [Fact]

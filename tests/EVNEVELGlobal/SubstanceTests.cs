@@ -46,6 +46,21 @@ namespace EVNEVELGlobal.Tests
             Assert.Equal(1, m.WGK);
         }
 
+        // the page shows the points (EVNEVELFromH/R) next to the WGK
+        [Fact]
+        public void SingleMedium_TickedEntry_AnnouncesItsPoints()
+        {
+            var m = new SingleMedium();
+            m.fillTheLists();
+            var changed = new List<string>();
+            m.PropertyChanged += (s, e) => changed.Add(e.PropertyName);
+            m.HList.First(h => h.HStatementName == "H410").Selected = true;
+            Assert.Contains("EVNEVELFromH", changed);
+            m.UseR = true;
+            m.RList.First(r => r.RPhraseName == "52/53").Selected = true;
+            Assert.Contains("EVNEVELFromR", changed);
+        }
+
         [Fact]
         public void MediumProject_SavedAndLoaded_KeepsItsCatalogues()
         {

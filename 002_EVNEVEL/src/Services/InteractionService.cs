@@ -19,7 +19,6 @@ namespace EVNEVEL.Services
 				// hack because of this: https://github.com/dotnet/corefx/issues/10361
 				if( System.Runtime.InteropServices.RuntimeInformation.IsOSPlatform( System.Runtime.InteropServices.OSPlatform.Windows ) )
 				{
-					url = url.Replace( "&", "^&" );
 					System.Diagnostics.Process.Start( new System.Diagnostics.ProcessStartInfo( url ) { UseShellExecute = true } );
 				}
 				else if( System.Runtime.InteropServices.RuntimeInformation.IsOSPlatform( System.Runtime.InteropServices.OSPlatform.Linux ) )

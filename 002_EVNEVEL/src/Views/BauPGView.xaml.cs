@@ -1,6 +1,6 @@
 /*
- * Shows an embedded help document bound to the injected view model. No handler is attached to the
- * help viewer's external-topic event.
+ * Shows an embedded help document bound to the injected view model. It forwards the viewer's
+ * requests for topics in other help files (ProdSG) to that view model.
  */
 using System.Windows.Controls;
 using EVNEVEL.Core.ViewModels;
@@ -16,8 +16,14 @@ namespace EVNEVEL.Views
         public BauPGView(BauPGViewModel viewModel)
         {
             InitializeComponent();
+            this.chmView.gotoExternalTopic += new welneNia.Wpf.HtmlHelp.ChmViewer.gotoExternalTopicHandler(this.ChmView_gotoExternalTopic);
             ViewModel = viewModel;
             DataContext = (object)ViewModel;
+        }
+
+        private void ChmView_gotoExternalTopic(string file, string fileName)
+        {
+            ViewModel.gotoView(file, fileName);
         }
     }
 }

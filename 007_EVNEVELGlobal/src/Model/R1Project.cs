@@ -299,9 +299,9 @@ namespace EVNEVELGlobal.Model
             {
                 if (_tA == value) return;
                 _tA = value;
-                // R1Visible follows tA: zero hides it, anything else shows it. The setter does not
-                // call calcLAU, which lets calcLAU assign tA without recursing, so an entered tA
-                // changes the volumes only at the next calculation.
+                // R1Visible follows tA: zero hides it, anything else shows it. An entered tA (CalctA
+                // cleared) reruns calcLAU at once; calcLAU assigns tA only with CalctA set, so
+                // nothing recurses.
                 if (_tA == 0)
                 {
                     R1Visible = false;
@@ -312,6 +312,7 @@ namespace EVNEVELGlobal.Model
                 }
                 OnPropertyChanged("tA");
                 OnPropertyChanged("R1Visible");
+                if (!_calctA) calcLAU();
             }
         }
         private int _tAUnitLAU;
@@ -361,8 +362,8 @@ namespace EVNEVELGlobal.Model
         //Ausflussmenge
         private double _V;
         /// <summary>
-        /// Stored without recalculating R1. With CalcV set, calcLAU overwrites it from A, p, rho
-        /// and h; with CalcV cleared, the entered rate is used.
+        /// With CalcV set, calcLAU overwrites it from A, p, rho and h; with CalcV cleared, the
+        /// entered rate is used and recomputes R1 at once.
         /// </summary>
         public double V
         {
@@ -372,6 +373,7 @@ namespace EVNEVELGlobal.Model
                 if (_V == value) return;
                 _V = value;
                 OnPropertyChanged("V");
+                if (!_calcV) calcLAU();
             }
         }
         private string _VDisplay = "0";

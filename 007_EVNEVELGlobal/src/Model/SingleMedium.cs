@@ -17,7 +17,7 @@ namespace EVNEVELGlobal.Model
 {
 	/// <summary>
 	/// The results live in the fields evneVelFromR, evneVelFromH and wGK. The calculation methods write
-	/// these fields directly and raise only the WGK notification.
+	/// these fields directly and raise the notifications themselves.
 	/// </summary>
 	public class SingleMedium : INotifyPropertyChanged
 	{
@@ -186,8 +186,7 @@ namespace EVNEVELGlobal.Model
 		}
 
 		/// <summary>
-		/// calculateWHGfromR assigns the backing field directly, so this notification is raised
-		/// only when the property is set from outside.
+		/// calculateWHGfromR assigns the backing field directly and raises this notification itself.
 		/// </summary>
 		public int EVNEVELFromR
 		{
@@ -476,6 +475,7 @@ namespace EVNEVELGlobal.Model
 			{
 				this.evneVelFromR = this.evneVelFromR + item.RelevantEVNEVELValue;
 			}
+			this.OnPropertyChanged("EVNEVELFromR");
 			// calculateWGK maps the active mode's total. Rerunning this while UseR is false
 			// updates evneVelFromR but leaves WGK based on the H total.
 			this.calculateWGK();
@@ -538,6 +538,7 @@ namespace EVNEVELGlobal.Model
 			{
 				this.evneVelFromH = this.evneVelFromH + item.RelevantEVNEVELValue;
 			}
+			this.OnPropertyChanged("EVNEVELFromH");
 			// Like the R path, this maps whichever mode UseR selects, not necessarily the H total.
 			this.calculateWGK();
 		}
