@@ -49,15 +49,22 @@ namespace EVNEVEL.Core.ViewModels
         [ObservableProperty]
         Standort selectedStandort;
         /// <summary>
-        /// Runs after the new site is stored. Pending installation changes are handled first, and
-        /// only then is the list replaced with the new site's installations, so unsaved edits are
-        /// offered for saving before they are discarded.
+        /// Runs before the new site is stored, so the pending changes handled are those of the site
+        /// being left; unsaved edits are offered for saving before they are discarded.
+        /// </summary>
+        partial void OnSelectedStandortChanging(Standort value)
+        {
+            if (value != null && SelectedStandort != null)
+                checkAnlagenData();
+        }
+
+        /// <summary>
+        /// Runs after the new site is stored and replaces the list with its installations.
         /// </summary>
         partial void OnSelectedStandortChanged(Standort value)
         {
             if (value != null)
             {
-                checkAnlagenData();
                 loadAnlagenData();
             }
         }
@@ -91,6 +98,15 @@ namespace EVNEVEL.Core.ViewModels
         /// </summary>
         [ObservableProperty]
         int selectedMainTab;
+        /// <summary>
+        /// Showing the statistics (1) or the overview sheet (2) builds its figures.
+        /// </summary>
+        partial void OnSelectedMainTabChanged(int value)
+        {
+            if (value == 1)
+                buildAnlagenStats();
+            buildStats();
+        }
 
         /// <summary>
         /// Within data entry, 1 is the sub-installation tab; any other value is treated as the
@@ -1002,6 +1018,9 @@ namespace EVNEVEL.Core.ViewModels
 
             await _dataService.deleteStandortAsync(SelectedStandort.ID);
 
+            // The deleted site's edits are dropped, so selecting the next site does not write it
+            // back.
+            StandorteChanged = false;
             loadStandortData();
         }
 

@@ -89,5 +89,74 @@ namespace EVNEVEL.Core.Tests
             core.Nav.Show(null);
             Assert.Equal(second.ID, core.Settings.GetValue("LastStandort", ""));
         }
+
+        // opens the page on a new database and adds a site with a plant
+        static KatasterViewModel NewPlant(Core core)
+        {
+            var vm = core.Get<KatasterViewModel>();
+            core.Nav.Show(vm);
+            Core.Wait(() => vm.StandortList != null);
+            vm.SelectedMainTab = 3;
+            Select(vm, () => vm.NewCommand.Execute(null));
+            vm.SelectedMainTab = 0;
+            vm.NewCommand.Execute(null);
+            return vm;
+        }
+
+        [Fact]
+        public void Kataster_SiteSwitch_SavesTheSiteLeft()
+        {
+            using var core = new Core();
+            var vm = NewPlant(core);
+            vm.SelectedMainTab = 3;
+            vm.SelectedStandort.StandortName = "Werk Nord";
+            vm.SelectedStandort.BetreiberName = "Nord GmbH";
+            Select(vm, () => vm.NewCommand.Execute(null));
+            vm.SelectedStandort.StandortName = "Werk Süd";
+            vm.SelectedStandort.BetreiberName = "Süd AG";
+            vm.SaveCommand.Execute(null);
+            Core.Wait(() => Rows(Const.GlobalAppData.DBFilePath).Item1 == 2);
+
+            core.Nav.Show(null);
+            var again = core.Get<KatasterViewModel>();
+            Core.Wait(() => again.StandortList?.Count == 2);
+            Assert.Equal(new[] { "Werk Nord/Nord GmbH", "Werk Süd/Süd AG" },
+                again.StandortList.Select(s => s.StandortName + "/" + s.BetreiberName).OrderBy(s => s));
+        }
+
+        [Fact]
+        public void Kataster_DeleteSubUnit_PlantVolumeAndLevelFollow()
+        {
+            using var core = new Core();
+            var vm = NewPlant(core);
+            vm.SelectedAnlage.CalcFromTeilanalgen = true;
+            vm.SelectedSubTab = 1;
+            foreach (var (wgk, volumen) in new[] { (WGK.WGK1, 8.0), (WGK.WGK3, 2.0), (WGK.nwg, 10.0) })
+            {
+                vm.NewCommand.Execute(null);
+                vm.SelectedTeilanlage.Wgk = wgk;
+                vm.SelectedTeilanlage.Volumen = volumen;
+            }
+            vm.SaveCommand.Execute(null);
+            Core.Wait(() => Rows(Const.GlobalAppData.DBFilePath) == (1, 1, 3));
+            Assert.Equal((20.0, Stufe.StufeD), (vm.SelectedAnlage.Volumen, vm.SelectedAnlage.Stufe));
+
+            Select(vm, () => vm.DeleteCommand.Execute(null));                // the 10 m³ nwg one
+            Assert.Equal((10.0, Stufe.StufeC), (vm.AnlagenList[0].Volumen, vm.AnlagenList[0].Stufe));
+        }
+
+        [Fact]
+        public void Kataster_ShowingStatisticsOrOverview_BuildsItsFigures()
+        {
+            using var core = new Core();
+            var vm = NewPlant(core);
+            vm.SelectedMainTab = 1;                                          // statistics
+            Assert.Equal(1, vm.AnlagenProStandort);
+
+            vm.SaveCommand.Execute(null);
+            Core.Wait(() => Rows(Const.GlobalAppData.DBFilePath) == (1, 1, 0));
+            vm.SelectedMainTab = 2;                                          // overview
+            Core.Wait(() => vm.AnzahlStandorte == 1 && vm.AnzahlAnlagen == 1 && vm.AnzahlTeilAnlagen == 0);
+        }
     }
 }

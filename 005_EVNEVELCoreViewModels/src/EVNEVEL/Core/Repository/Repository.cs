@@ -107,13 +107,15 @@ namespace EVNEVEL.Core.Repository
             await database.DeleteAsync(item);
         }
 
-        // fills Teilanlagen through its setter, so the Anlage listens to its sub-units
+        // fills Teilanlagen through its setter, so the Anlage listens to its sub-units, and recomputes
+        // the Anlage from them, as a change of its sub-units does
         private async Task loadTeilanlagen(Anlage anlage)
         {
             var list = await database.Table<Teilanlage>().Where(x => x.AnlagenID == anlage.ID).ToListAsync();
             foreach (var t in list)
                 t.Anlage = anlage;
             anlage.Teilanlagen = new ObservableCollection<Teilanlage>(list);
+            anlage.calcVolumen();
         }
 
         private static void saveAnlage(SQLiteConnection conn, Anlage item)
