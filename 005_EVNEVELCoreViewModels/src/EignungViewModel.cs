@@ -223,8 +223,9 @@ namespace EVNEVEL.Core.ViewModels
         {
             ShowSelection = false;
             // A new instance is created on every selection, so the questions always start again at
-            // "Start".
+            // "Start", with an empty history.
             _pp = new EignungAwSV();
+            parents.Clear();
             SelectedPage = _pp.getPage("Start");
             ShowWizard = true;
         }
@@ -234,6 +235,7 @@ namespace EVNEVEL.Core.ViewModels
         {
             ShowSelection = false;
             _pp = new AnzeigeAwSV();
+            parents.Clear();
             SelectedPage = _pp.getPage("Start");
             ShowWizard = true;
         }

@@ -55,5 +55,21 @@ namespace EVNEVEL.Core.Tests
             Assert.Equal("Start", vm.SelectedPage.ID);
             Assert.Contains("Eignungsfeststellung", vm.SelectedPage.Title);
         }
+
+        // PageE1's link "Überprüfung der Anzeigepflicht" starts the Anzeige set with a fresh history
+        [Fact]
+        public void Eignung_LinkToAnzeige_StartsFreshHistory()
+        {
+            using var core = new Core();
+            var vm = core.Get<EignungViewModel>();
+            vm.CloseIntroCommand.Execute(null);
+            vm.SelectEignungsfeststellungsCommand.Execute(null);
+            vm.YesClickedCommand.Execute(null);
+            vm.YesClickedCommand.Execute(null);
+            vm.GotoAwSVCommand.Execute(null);
+            Assert.False(vm.CanGoPrevious);
+            vm.GotoPreviousCommand.Execute(null);
+            Assert.Equal("Start", vm.SelectedPage.ID);
+        }
     }
 }
