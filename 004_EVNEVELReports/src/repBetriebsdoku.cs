@@ -1,31 +1,50 @@
 /*
- * Prints an AbscheiderProject (ReportService.printAbscheiderTagebuch) as its operating log:
- * one row per inspection in Uebrpreufungen, with date and kind.
+ * Prints an AbscheiderProject (ReportService.printAbscheiderTagebuch) as its operating log for the
+ * year the diary page shows (DatumAnzeige in the header): the project, then one row per inspection
+ * of that year (UebrpreufungenYear) with the fields the page's table shows, and that year's removed
+ * substances (EntnommeneStoffeYear) in a second table. Landscape, for the inspection's many columns.
  */
 using DevExpress.XtraReports.UI;
 
 namespace EVNEVEL.Reports
 {
-    public class repBetriebsdoku : EVNEVEL.Reports.repMaster
+    public class repBetriebsdoku : EVNEVEL.Reports.repMasterQuer
     {
         public repBetriebsdoku()
         {
             xrLabelThema.Text = "Betriebsdokumentation Abscheider";
-            xrLabelThemaBeschreibung.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "[ProjectName]"));
-            Detail.HeightF = 0F;
-            // The inspections print in a band of their own, under the captions.
-            DetailReportBand detailReport = new DetailReportBand();
-            detailReport.DataMember = "Uebrpreufungen";
-            detailReport.Dpi = 254F;
-            detailReport.Level = 0;
-            detailReport.Name = "DetailReport";
-            DetailBand detail1 = new DetailBand();
-            detail1.Dpi = 254F;
-            detail1.Name = "Detail1";
-            AddTable(detailReport, detail1,
-                ("Datum", "[Datum]"),
-                ("Art der Überprüfung", "[ArtDerUeberpruefung]"));
-            Bands.AddRange(new Band[] { detailReport });
+            xrLabelThemaBeschreibung.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "Concat([ProjectName], ', ', [DatumAnzeige])"));
+            AddProjectFields();
+            AddList("UebrpreufungenYear",
+                ("Datum", Formatted("d", "Datum")),
+                ("Art", "[ArtDerUeberpruefung]"),
+                ("Sichtk. Rinne", "[SichtkontrolleEntwaesserungsrinne]"),
+                ("Sichtk. Schlammfang", "[SichtkontrolleSchlammfang]"),
+                ("Schlammspiegel", "[Schlammspiegelhoehe]"),
+                ("Sichtk. II", "[SichtkontrolleII]"),
+                ("Ölschicht II", "[OelschichtstarkeII]"),
+                ("Schlammspiegel II", "[SchlammspiegelhoeheII]"),
+                ("Selbstabschluss II", "[SelbstAbschlussII]"),
+                ("Warnanlage II", "[WarnanlageII]"),
+                ("Sichtk. I", "[SichtkontrolleI]"),
+                ("Ölschicht I", "[OelschichtstarkeI]"),
+                ("Schlammspiegel I", "[SchlammspiegelhoeheI]"),
+                ("Selbstabschluss I", "[SelbstAbschlussI]"),
+                ("Warnanlage I", "[WarnanlageI]"),
+                ("Koaleszenz", "[Koaleszenzeinsatz]"),
+                ("Δ Koaleszenz", "[DeltaKoaleszenzeinsatz]"),
+                ("Sichtk. P", "[SichtkontrolleP]"),
+                ("absetzb. Stoffe", "[AbsetzbareStoffe]"),
+                ("pH", "[PHWert]"),
+                ("KW", "[Kohlenwasserstoffe]"),
+                ("BSB5", "[BSB5]"),
+                ("CSB", "[CSB21]"),
+                ("Abwasser", "[Abwasser]"),
+                ("Mängel", "[Maengel]"));
+            AddList("EntnommeneStoffeYear",
+                ("Datum", Formatted("d", "Datum")),
+                ("Entnommener Stoff", "[Stoffname]"),
+                ("Menge", "[StoffMenge]"));
         }
     }
 }

@@ -3,7 +3,8 @@
  * ReportService can set the user's logo), the title xrLabelThema and the subtitle
  * xrLabelThemaBeschreibung; the derived reports set both texts or bind them and fill the Detail
  * band. Coordinates use Dpi 254, which is tenths of a millimetre. AddField adds a caption/value row
- * to a sheet's Detail band, AddTable lays out a list's captions and value columns.
+ * to a sheet's Detail band, AddTable lays out a list's captions and value columns, AddList prints a
+ * collection of the record below the sheet through AddTable.
  */
 using DevExpress.XtraReports.UI;
 using System.ComponentModel;
@@ -32,6 +33,7 @@ namespace EVNEVEL.Reports
         const float CaptionWidth = 700F;
         const float ValueX = 720F;
         int fieldCount;
+        int listCount;
 
         public repMaster()
         {
@@ -130,6 +132,46 @@ namespace EVNEVEL.Reports
             rows.HeightF = RowHeight;
             report.Bands.AddRange(new Band[] { header, rows });
         }
+
+        /// <summary>
+        /// Prints the collection dataMember of the record (a path such as "Medium.HListSelected")
+        /// below the sheet: a DetailReportBand of the next level, one table row per item.
+        /// </summary>
+        protected void AddList(string dataMember, params (string Caption, string Expression)[] columns)
+        {
+            DetailReportBand detailReport = new DetailReportBand();
+            detailReport.DataMember = dataMember;
+            detailReport.Dpi = 254F;
+            detailReport.Level = listCount;
+            detailReport.Name = "DetailReport" + listCount;
+            DetailBand rows = new DetailBand();
+            rows.Dpi = 254F;
+            rows.Name = "Detail" + ++listCount;
+            AddTable(detailReport, rows, columns);
+            Bands.AddRange(new Band[] { detailReport });
+        }
+
+        /// <summary>
+        /// The project fields of the calculation pages (BaseProject): name, description, editor and
+        /// date.
+        /// </summary>
+        protected void AddProjectFields()
+        {
+            AddField("Projekt", "[ProjectName]");
+            AddField("Beschreibung", "[ProjectDesc]");
+            AddField("Bearbeiter", "[ProjectEditor]");
+            AddField("Datum", Formatted("d", "ProjectDate"));
+        }
+
+        /// <summary>
+        /// Expression for a bool member where the page shows a check box: ja or nein.
+        /// </summary>
+        protected static string JaNein(string member) => "Iif([" + member + "], 'ja', 'nein')";
+
+        /// <summary>
+        /// Expression for a member in the .NET format the page gives it, e.g. "0.##" or "d".
+        /// </summary>
+        protected static string Formatted(string format, string member) => "FormatString('{0:" + format + "}', [" + member + "])";
 
         /// <summary>
         /// A grey caption, named xrLabel and number as the designer named the labels.

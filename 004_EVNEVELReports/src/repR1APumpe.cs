@@ -1,6 +1,7 @@
 /*
- * Prints an R1Project of R1Type 2 (ReportService.printR1): the retention volume R1 when filling
- * with a pump (R1AbP).
+ * Prints an R1Project of R1Type 2 (ReportService.printR1) as the pump tab shows it: the project,
+ * the pump rate, the times tT, tR and tA and the retention volume R1 when filling with a pump
+ * (R1AbP).
  */
 using DevExpress.XtraReports.UI;
 
@@ -12,8 +13,12 @@ namespace EVNEVEL.Reports
         {
             xrLabelThema.Text = "Rückhaltevermögen R1 beim Abfüllen mit Pumpe";
             xrLabelThemaBeschreibung.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "[ProjectName]"));
-            AddField("Projekt", "[ProjectName]");
-            AddField("R1", "[R1AbP]");
+            AddProjectFields();
+            AddField("Volumenstrom in m³/h", "[VAbP]");
+            AddField("tT Totzeit in s", "[tT]");
+            AddField("tR Reaktionszeit in s", "[tR]");
+            AddField("tA in s", "[tA]");
+            AddField("R1 in m³", Formatted("0.####", "R1AbP"));
         }
     }
 }

@@ -1,6 +1,7 @@
 /*
- * Prints a MediumProject (ReportService.printStoffe, when the class comes from the H-Sätze):
- * the project name and the substance's water hazard class.
+ * Prints a MediumProject (ReportService.printStoffe, when the class comes from the H-Sätze) as the
+ * substance page shows it: the project, the points total and the substance's water hazard class,
+ * and below them the ticked hazard statements with their points.
  */
 using DevExpress.XtraReports.UI;
 
@@ -12,8 +13,14 @@ namespace EVNEVEL.Reports
         {
             xrLabelThema.Text = "Einstufung von Stoffen";
             xrLabelThemaBeschreibung.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "[ProjectName]"));
-            AddField("Projekt", "[ProjectName]");
+            AddProjectFields();
+            AddField("Bewertungspunkte", "[Medium].[EVNEVELFromH]");
             AddField("Wassergefährdungsklasse", "[Medium].[WGK]");
+            AddList("Medium.HListSelected",
+                ("H-Satz", "[DescriptionDisplay]"),
+                ("Gefahrenhinweis", "[Description]"),
+                ("Punkte", "[RelevantEVNEVELValue]"),
+                ("Vorrangigkeit", "[DisplayVorrangikeit]"));
         }
     }
 }

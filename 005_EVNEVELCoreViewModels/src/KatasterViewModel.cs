@@ -677,8 +677,8 @@ namespace EVNEVEL.Core.ViewModels
             if (SelectedAnlage == null)
                 return;
 
-            // Attaches the site to the installation before printing.
-            SelectedAnlage.TheStandort = SelectedStandort;
+            // Attaches the site to each of its installations before printing.
+            foreach (Anlage anlage in AnlagenList) anlage.TheStandort = SelectedStandort;
 
             switch (repName)
             {

@@ -1,7 +1,7 @@
 /*
  * The plant register (Kataster) through its view model on a real SQLite file: new site, plant with
- * sub-units, save, reload from the file, statistics, copy, delete answered No and Yes, and the
- * last site restored after leaving the page.
+ * sub-units, save, reload from the file, statistics, copy, delete answered No and Yes, the last
+ * site restored after leaving the page, and the site on every plant of a list print.
  */
 using EVNEVEL.Core.ViewModels;
 using EVNEVELGlobal.AnlagenDoku;
@@ -88,6 +88,26 @@ namespace EVNEVEL.Core.Tests
             var second = again.StandortList[0];
             core.Nav.Show(null);
             Assert.Equal(second.ID, core.Settings.GetValue("LastStandort", ""));
+        }
+
+        // the list prints name the site in their header, read from each plant of the list
+        [Fact]
+        public void Kataster_ListPrint_EveryPlantCarriesTheSite()
+        {
+            using var core = new Core();
+            var vm = core.Get<KatasterViewModel>();
+            core.Nav.Show(vm);
+            Core.Wait(() => vm.StandortList != null);
+            vm.SelectedMainTab = 3;
+            Select(vm, () => vm.NewCommand.Execute(null));
+            vm.SelectedMainTab = 0;
+            vm.NewCommand.Execute(null);
+            vm.NewCommand.Execute(null);                                     // the second plant is selected
+
+            vm.PrintCommand.Execute("list");
+            var printed = ((TestReport)core.Get<EVNEVEL.Core.Interfaces.IReportService>()).Printed;
+            Assert.Equal(2, printed.Count);
+            Assert.All(printed, a => Assert.Same(vm.SelectedStandort, a.TheStandort));
         }
     }
 }

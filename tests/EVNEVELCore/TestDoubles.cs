@@ -100,6 +100,8 @@ namespace EVNEVEL.Core.Tests
 
     public class TestReport : IReportService
     {
+        public List<Anlage> Printed;   // the last plant list handed to a print
+
         public void printStoffe(MediumProject project) { }
         public void printGemisch(GemischProject project) { }
         public void printFormStoff(MediumProject project) { }
@@ -110,7 +112,7 @@ namespace EVNEVEL.Core.Tests
         public void printAbscheiderTagebuch(AbscheiderProject project) { }
         public void printDoku(Anlage project) { }
         public void printDokuAll(List<Anlage> data) { }
-        public void printDokuList(List<Anlage> data) { }
+        public void printDokuList(List<Anlage> data) { Printed = data; }
         public void printDokuListmitTeil(List<Anlage> data) { }
         public void printDokuListS(List<Standort> data) { }
         public void printDokuStandort(List<Standort> data) { }

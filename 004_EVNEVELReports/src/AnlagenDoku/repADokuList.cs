@@ -1,6 +1,8 @@
 /*
- * Prints a list of Anlage records (ReportService.printDokuList) as a table, one row each:
- * name, substance, water hazard class, volume and level.
+ * Prints a list of Anlage records (ReportService.printDokuList) as a table under the site's name,
+ * one row each with the columns of the register's overview: number, name, substance, water hazard
+ * class, volume, level, status, specialist-firm duty and inspections, with the interval and the
+ * last and next inspection date.
  */
 using DevExpress.XtraReports.UI;
 
@@ -13,11 +15,19 @@ namespace EVNEVEL.Reports.AnlagenDoku
             xrLabelThema.Text = "Anlagendokumentation nach AwSV";
             xrLabelThemaBeschreibung.ExpressionBindings.Add(new ExpressionBinding("BeforePrint", "Text", "[TheStandort].[StandortName]"));
             AddTable(this, Detail,
+                ("Nr.", "[Nummer]"),
                 ("Anlage", "[Bezeichnung]"),
                 ("Stoff", "[Stoff]"),
-                ("WGK", "[Wgk]"),
+                ("WGK", "[WGKString]"),
                 ("Volumen m³ / t", "[Volumen]"),
-                ("Stufe", "[StufeString]"));
+                ("Stufe", "[StufeString]"),
+                ("Status", "[AnlagenStatus]"),
+                ("Fachbetriebspflicht", JaNein("FBpflichtig")),
+                ("Prüfung vor Inbetriebnahme", JaNein("erstmalig")),
+                ("wiederkehrende Prüfung", JaNein("wiederkehrend")),
+                ("Prüffrist in Jahren", "[PruefintervallJahre]"),
+                ("Letzte Prüfung", Formatted("d", "LetztePruefung")),
+                ("Nächste Prüfung", Formatted("d", "NaechstePruefung")));
         }
     }
 }
