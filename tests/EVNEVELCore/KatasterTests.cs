@@ -1,7 +1,7 @@
 /*
  * The plant register (Kataster) through its view model on a real SQLite file: new site, plant with
- * sub-units, save, reload from the file, statistics, copy, delete answered No and Yes, and the
- * last site restored after leaving the page.
+ * sub-units, save, reload from the file, statistics, copy, delete answered No and Yes, the last
+ * site restored after leaving the page, and the site on every plant of a list print.
  */
 using EVNEVEL.Core.ViewModels;
 using EVNEVELGlobal.AnlagenDoku;
@@ -157,6 +157,20 @@ namespace EVNEVEL.Core.Tests
             Core.Wait(() => Rows(Const.GlobalAppData.DBFilePath) == (1, 1, 0));
             vm.SelectedMainTab = 2;                                          // overview
             Core.Wait(() => vm.AnzahlStandorte == 1 && vm.AnzahlAnlagen == 1 && vm.AnzahlTeilAnlagen == 0);
+        }
+
+        // the list prints name the site in their header, read from each plant of the list
+        [Fact]
+        public void Kataster_ListPrint_EveryPlantCarriesTheSite()
+        {
+            using var core = new Core();
+            var vm = NewPlant(core);
+            vm.NewCommand.Execute(null);                                     // the second plant is selected
+
+            vm.PrintCommand.Execute("list");
+            var printed = ((TestReport)core.Get<EVNEVEL.Core.Interfaces.IReportService>()).Printed;
+            Assert.Equal(2, printed.Count);
+            Assert.All(printed, a => Assert.Same(vm.SelectedStandort, a.TheStandort));
         }
     }
 }
