@@ -123,6 +123,29 @@ namespace EVNEVEL.Core.Tests
             Assert.Equal(1, vm.Project.R1, 6);
         }
 
+        // Json.NET fills the flags last; an entered tA, V and pump rate must come back as saved
+        [Fact]
+        public void R1_SavedEnteredValues_LoadAsShown()
+        {
+            using var core = new Core();
+            var vm = core.Get<R1ViewModel>();
+            vm.Project.tT = 600;
+            vm.Project.tR = 300;
+            vm.Project.CalctA = false;
+            vm.Project.tA = 1800;
+            vm.Project.CalcV = false;
+            vm.Project.V = 2;
+            vm.Project.VAbP = 12;
+            core.Dialog.SavePath = core.File("r1.whgr1");
+            vm.SaveCommand.Execute(null);
+
+            var loaded = core.Get<R1ViewModel>();
+            core.Dialog.OpenPath = core.Dialog.SavePath;
+            loaded.LoadCommand.Execute(null);
+            Assert.False(loaded.Project.CalctA || loaded.Project.CalcV);
+            Assert.Equal((1800, 2.0, 1.0, 6.0), (loaded.Project.tA, loaded.Project.V, loaded.Project.R1, loaded.Project.R1AbP));
+        }
+
         // the tab shown is the one Print reports (R1Type), also for a restored or reset project
         [Fact]
         public void R1_ReplacedProject_ShowsItsOwnTab()

@@ -7,6 +7,7 @@
  * is rebuilt as detection plus reaction time; otherwise it is taken as entered.
  */
 using System;
+using System.Runtime.Serialization;
 using EVNEVELGlobal.Enums;
 
 namespace EVNEVELGlobal.Model
@@ -621,8 +622,15 @@ namespace EVNEVELGlobal.Model
             }
         }
 
+        // Json.NET sets the properties in file order while CalctA and CalcV still hold their
+        // defaults, so the chain is held back until the object is filled and then run once.
+        private bool _loading;
+        [OnDeserializing] private void OnDeserializing(StreamingContext context) { _loading = true; }
+        [OnDeserialized] private void OnDeserialized(StreamingContext context) { _loading = false; calcLAU(); }
+
         public void calcLAU()
         {
+            if (_loading) return;
             if (_calctA)
             {
                 // Set through the property, so the sum also updates R1Visible. It must come before
@@ -676,6 +684,7 @@ namespace EVNEVELGlobal.Model
         /// </summary>
         public void calcHBVPumpe()
         {
+            if (_loading) return;
             if (_calctA)
             {
                 tA = tT + tR;
