@@ -874,6 +874,19 @@ namespace welneNia.Base
         }
 
         /// <summary>
+        /// Clear raises Reset without the old items, so their handlers are removed here first.
+        /// </summary>
+        protected override void ClearItems()
+        {
+            foreach (var item in this.Items)
+            {
+                item.PropertyChanged -= this.item_PropertyChanged;
+            }
+
+            base.ClearItems();
+        }
+
+        /// <summary>
         /// Behandelt Ereignisse geänderter Eigenschaften.
         /// </summary>
         /// <param name="sender">The sender.</param>
