@@ -224,7 +224,7 @@ namespace welneNia.GHS {
                 GHS_Chapter_en = "ANNEX 1 - 2. PART 2: 2.6. Flammable liquids",
                 GHS_chm_de = "GHS.chm::/AN_I_2_6.htm",
                 GHS_chm_en = "GHS_en.chm::/AN_I_2_6.htm",
-                SubItems = new List<FluidClassificationSubItem> { new FluidClassificationSubItem { Description_de = "Kategorie 3", Description_en = "Category 3", Pictogram = "GHS03", SignalWord_de = "Achtung", SignalWord_en = "Warning", HPhrases = new List<HPhrase> { new HPhrase { Code = "H226", Description_de = "Flüssigkeit und Dampf entzündbar", Description_en = "Flammable liquid and vapour" } } }
+                SubItems = new List<FluidClassificationSubItem> { new FluidClassificationSubItem { Description_de = "Kategorie 3", Description_en = "Category 3", Pictogram = "GHS02", SignalWord_de = "Achtung", SignalWord_en = "Warning", HPhrases = new List<HPhrase> { new HPhrase { Code = "H226", Description_de = "Flüssigkeit und Dampf entzündbar", Description_en = "Flammable liquid and vapour" } } }
                 }
             };
             // Appended fifth.
@@ -303,7 +303,7 @@ namespace welneNia.GHS {
                 Number = "ix",
                 Description_de = "pyrophore Feststoffe der Kategorie 1",
                 Description_en = "pyrophoric solids, category 1",
-                Classification_de = "Pyrophore Flüssigkeiten",
+                Classification_de = "Pyrophore Feststoffe",
                 Classification_en = "Pyrophoric solids",
                 GHS_Chapter_de = "ANHANG I: Teil 2 - 2.10. Pyrophore Feststoffe",
                 GHS_Chapter_en = "AANNEX 1 - 2. PART 2: 2.10. Pyrophoric solids",
@@ -343,7 +343,7 @@ namespace welneNia.GHS {
             FluidClassificationItem classificationItemLeg_xi = new FluidClassificationItem {
                 Number = "xi",
                 Description_de = "oxidierende Flüssigkeiten der Kategorien 1, 2 und 3",
-                Description_en = "ANNEX 1 - 2. PART 2: 2.13. Oxidising liquids",
+                Description_en = "oxidising liquids, category 1, 2 and 3",
                 Classification_de = "Oxidierende Flüssigkeiten",
                 Classification_en = "Oxidising liquids",
                 GHS_Chapter_de = "ANHANG I: Teil 2 - 2.13. Oxidierende Flüssigkeiten",
