@@ -110,8 +110,8 @@ namespace welneNia.GHS
 
         /// <summary>
         /// Returns a fresh list on every read, so adding to it changes no sub-item; SubItems must
-        /// be set, and the first sub-item whose HPhrases is null ends the loop, so the phrases of
-        /// all later sub-items are left out.
+        /// be set, and a sub-item whose HPhrases is null is skipped while the phrases of
+        /// all later sub-items are still gathered.
         /// </summary>
         public List<HPhrase> HPhrases
         {
@@ -121,7 +121,7 @@ namespace welneNia.GHS
                 foreach (FluidClassificationSubItem item in this.SubItems)
                 {
                     if (item.HPhrases == null)
-                    { break; }
+                    { continue; }
                     foreach (HPhrase hp in item.HPhrases)
                     {
                         _hphrases.Add(hp);
