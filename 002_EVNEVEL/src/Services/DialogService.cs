@@ -74,6 +74,8 @@ namespace EVNEVEL.Services
 		{
 			SaveFileDialog dlg = new SaveFileDialog();
 			dlg.FileName = filename;
+			dlg.Filter = filter;
+			dlg.DefaultExt = ext;
 			if( dlg.ShowDialog() == true )
 			{
 				filename = dlg.FileName;
@@ -86,8 +88,14 @@ namespace EVNEVEL.Services
 		{
 			XmlSerializer deserializer = new XmlSerializer( typeof( T ) );
 			var textreader = new System.Xml.XmlTextReader( new System.IO.StreamReader( filename ) );
-			instance = ( T )deserializer.Deserialize( textreader );
-			textreader.Close();
+			try
+			{
+				instance = ( T )deserializer.Deserialize( textreader );
+			}
+			finally
+			{
+				textreader.Close();
+			}
 		}
 
 		public WGKModel WGKDialog()
