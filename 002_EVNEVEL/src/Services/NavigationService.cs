@@ -138,6 +138,7 @@ namespace EVNEVEL.Services
             if (_frame == null)
             {
                 _frame = App.Frame;
+                RegisterFrameEvents();
             }
 
             // Example: NavigateTo with the page already shown and a null parameter returns false
@@ -171,8 +172,9 @@ namespace EVNEVEL.Services
             if (_frame == null)
             {
                 _frame = App.Frame;
+                RegisterFrameEvents();
             }
-            _frame.Navigate(viewMapping[typeof(T)], args);
+            _frame.Navigate(App.Current.Services.GetService(viewMapping[typeof(T)]), args);
         }
 
         /// <summary>
@@ -210,7 +212,9 @@ namespace EVNEVEL.Services
                 {
                     if ((bool)frame.Tag)
                     {
-                        ClearHistory();
+                        while (frame.RemoveBackEntry() != null)
+                        {
+                        }
                     }
 
                     var vmBeforeNavigation = frame.GetPageViewModel();
