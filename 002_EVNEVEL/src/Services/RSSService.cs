@@ -40,16 +40,24 @@ namespace EVNEVEL.Services
             try
             {
 
-                // Cleared first so that a new download replaces the old rows rather than being
-                // merged into them.
-                data.Clear();
-                dataEN.Clear();
+                // Read into new sets, each replacing its old one only when its download succeeds,
+                // so a failed download leaves the old rows in place.
+                var freshData = new DataSet();
+                var freshDataEN = new DataSet();
 
                 var request = WebRequest.Create(linkSource) as HttpWebRequest;
-                data.ReadXml(XmlReader.Create(request.GetResponse().GetResponseStream(), readerSettings));
+                using (var response = request.GetResponse())
+                using (var stream = response.GetResponseStream())
+                using (var reader = XmlReader.Create(stream, readerSettings))
+                    freshData.ReadXml(reader);
+                data = freshData;
 
                 request = WebRequest.Create(linkSourceEN) as HttpWebRequest;
-                dataEN.ReadXml(XmlReader.Create(request.GetResponse().GetResponseStream(), readerSettings));
+                using (var response = request.GetResponse())
+                using (var stream = response.GetResponseStream())
+                using (var reader = XmlReader.Create(stream, readerSettings))
+                    freshDataEN.ReadXml(reader);
+                dataEN = freshDataEN;
 
             }
             catch { }
@@ -64,6 +72,7 @@ namespace EVNEVEL.Services
                 {
                     if (File.Exists(Path.Combine(personalFolder, "EVNEVELAktuelles.xml")))
                     {
+                        data.Clear();
                         data.ReadXml(Path.Combine(personalFolder, "EVNEVELAktuelles.xml"), XmlReadMode.Auto);
                     }
                     else
@@ -90,10 +99,12 @@ namespace EVNEVEL.Services
 
         public void updateData()
         {
+            var previous = data;
             readRSS();
-            // Overwrites the cache with whatever readRSS left in data, which the next getRSSList
-            // reads.
-            data.WriteXml(Path.Combine(personalFolder, "EVNEVELAktuelles.xml"));
+            // Overwrites the cache with the newly downloaded feed, which the next getRSSList
+            // reads; a failed download leaves the cache as it was.
+            if (!ReferenceEquals(data, previous))
+                data.WriteXml(Path.Combine(personalFolder, "EVNEVELAktuelles.xml"));
         }
 
         public List<RSSItem> getRSSList()
