@@ -25,6 +25,7 @@ namespace EVNEVEL.Views
             // The host window is not known in the constructor, so the Closing hook is set up in
             // the Loaded handler.
             Loaded += UserControl1_Loaded;
+            Unloaded += UserControl1_Unloaded;
             ViewModel = viewModel;
             this.DataContext = ViewModel;
         }
@@ -33,8 +34,18 @@ namespace EVNEVEL.Views
         {
             // Window.GetWindow finds the window that contains this control, which exists only once
             // the control is in the visual tree.
-            Window.GetWindow(this).Closing += window_Closing;
+            hostWindow = Window.GetWindow(this);
+            hostWindow.Closing -= window_Closing;
+            hostWindow.Closing += window_Closing;
 
+        }
+
+        private Window hostWindow;
+
+        private void UserControl1_Unloaded(object sender, RoutedEventArgs e)
+        {
+            if (hostWindow != null)
+                hostWindow.Closing -= window_Closing;
         }
         private void window_Closing(object sender, CancelEventArgs e)
         {
