@@ -50,7 +50,8 @@ public partial class SelectWGK : UserControl
         set { SetValue(TextImageSourceProperty, value); }
     }
 
-    public static readonly DependencyProperty TextImageSourceProperty = DependencyProperty.Register("TextImageSource", typeof(System.Windows.Media.ImageSource), typeof(SelectWGK));
+    public static readonly DependencyProperty TextImageSourceProperty = DependencyProperty.Register("TextImageSource", typeof(System.Windows.Media.ImageSource), typeof(SelectWGK),
+        new PropertyMetadata(null, (d, e) => ((SelectWGK)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Hidden : System.Windows.Visibility.Visible));
     
     public WGK TheWGK
     {
@@ -71,8 +72,8 @@ public partial class SelectWGK : UserControl
         // This caption replaces the empty default, but a Label given as a markup attribute is
         // applied after the constructor runs, so the markup value wins.
         Label = "Wassergefährdungsklasse";
-        // This is the only code in the class that sets LabelImage's visibility, and it runs once,
-        // at construction.
+        // This sets LabelImage's initial visibility at construction; later changes to
+        // TextImageSource update it through the property's change callback.
         if (TextImageSource == null) { LabelImage.Visibility = System.Windows.Visibility.Hidden; }
     }
 }
