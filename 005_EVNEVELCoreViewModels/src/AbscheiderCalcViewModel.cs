@@ -2,10 +2,10 @@
  * Drives the oil separator sizing page. It holds the current AbscheiderProject, restores it when
  * the view model is built and stores it again when the page is left. Where it is stored depends on
  * GlobalAppData.CacheOverAppEnd: as JSON in the settings store, or in a static in-memory cache.
- * Any non-empty FileName assignment reloads the project from that file and records the name in the
- * MRU list, which is written to settings on every exit. The German help texts are built once in
- * the constructor, and the commands read or replace Project through the injected dialog and report
- * services.
+ * Any non-empty FileName assignment reloads the project from that file and, if it loads, records
+ * the name in the MRU list, which is written to settings on every exit. The German help texts are
+ * built once in the constructor, and the commands read or replace Project through the injected
+ * dialog and report services.
  */
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.Input;
@@ -79,8 +79,8 @@ namespace EVNEVEL.Core.ViewModels
             }
 
             // A FileName change that arrives while RecentFiles is being swapped still loads the
-            // file but is not added to the MRU list again.
-            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+            // file but is not added to the MRU list again; a file that failed to load is not added.
+            if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && FileName == value)
             {
                 MRUFiles.addMRUItem(value);
                 if (MRUFiles.MruList.Count > 0)
@@ -381,7 +381,7 @@ namespace EVNEVEL.Core.ViewModels
 
         /// <summary>
         /// Tries JSON first and falls back to XML, so files in either format open. If both fail,
-        /// Project keeps its previous content but still receives the new FileName.
+        /// Project keeps its previous content and FileName is cleared.
         /// </summary>
         private void LoadTheFile()
         {
@@ -390,7 +390,8 @@ namespace EVNEVEL.Core.ViewModels
                 var s = _dialogService.loadFile(FileName);
                 try
                 {
-                    this.Project = JsonConvert.DeserializeObject<AbscheiderProject>(s);
+                    this.Project = JsonConvert.DeserializeObject<AbscheiderProject>(s)
+                        ?? throw new InvalidOperationException("No project data.");
                 }
                 catch
                 {
@@ -400,6 +401,8 @@ namespace EVNEVEL.Core.ViewModels
                     }
                     catch (Exception)
                     {
+                        FileName = "";
+                        return;
                     }
                 }
                 this.Project.FileName = FileName;
