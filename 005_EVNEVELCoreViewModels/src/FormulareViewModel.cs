@@ -63,29 +63,23 @@ public partial class FormulareViewModel : BaseViewModel
     [RelayCommand]
     void OpenForm(string formNo)
     {
-        try
+        // A null string converts to 0 and falls to the default. "3" calls printFormFestStoff,
+        // and an unknown number such as 7 prints like case 2. Non-numeric text or a failing
+        // report throws, like the other print commands, and the app shows the error.
+        switch (Convert.ToInt32(formNo))
         {
-            // A null string converts to 0 and falls to the default. "3" calls printFormFestStoff,
-            // and an unknown number such as 7 prints like case 2. Non-numeric text throws, the
-            // empty catch swallows it, and nothing prints.
-            switch (Convert.ToInt32(formNo))
-            {
-                case 1:
-                    _reportService.printFormStoff(null);
-                    break;
-                case 2:
-                    _reportService.printFormGemisch(null);
-                    break;
-                case 3:
-                    _reportService.printFormFestStoff();
-                    break;
-                default:
-                    _reportService.printFormGemisch(null);
-                    break;
-            }
-        }
-        catch
-        {
+            case 1:
+                _reportService.printFormStoff(null);
+                break;
+            case 2:
+                _reportService.printFormGemisch(null);
+                break;
+            case 3:
+                _reportService.printFormFestStoff();
+                break;
+            default:
+                _reportService.printFormGemisch(null);
+                break;
         }
     }
 
