@@ -77,13 +77,14 @@ public partial class GHSViewModel : BaseViewModel
 
     /// <summary>
     /// Started from the constructor without being awaited, so both lists stay null until the
-    /// service returns. The unfiltered view then shares the complete collection instance.
+    /// service returns. A letter or search chosen meanwhile applies then; without one, the
+    /// unfiltered view shares the complete collection instance.
     /// </summary>
     private async void openDBFile()
     {
         var glist = await _ghsService.openGHSListAsync();
         CompleteList = new ObservableCollection<GHSSubstance>(glist);
-        FilteredList = CompleteList;
+        doAtoZFilter();
     }
 
     
@@ -108,7 +109,11 @@ public partial class GHSViewModel : BaseViewModel
     /// </summary>
     private void doAtoZFilter()
     {
-        if(SelectedChar == "All")
+        if (CompleteList == null)
+        {
+            return;
+        }
+        if(SelectedChar == "All" || SelectedChar == null)
         {
             FilteredList = CompleteList;
         }
