@@ -82,6 +82,10 @@ public partial class GlossaryViewModel : BaseViewModel
         var glist = await _gService.openGlossaryListAsync();
         CompleteList = new ObservableCollection<GlossaryItem>(glist);
         FilteredList = CompleteList;
+        if (SelectedChar != null || !string.IsNullOrEmpty(SearchTerm))
+        {
+            doAtoZFilter();
+        }
     }
 
     
@@ -108,6 +112,10 @@ public partial class GlossaryViewModel : BaseViewModel
 
     private void doAtoZFilter()
     {
+        if (CompleteList == null)
+        {
+            return;
+        }
         // "All" reuses the complete collection without copying it.
         if(SelectedChar == "All")
         {
@@ -132,7 +140,7 @@ public partial class GlossaryViewModel : BaseViewModel
 
             // Letters match case-sensitively against Term only, while the search step checks the
             // four language fields.
-            FilteredList = new ObservableCollection<GlossaryItem>(CompleteList.Where(x => x.Term.StartsWith(SelectedChar)));
+            FilteredList = new ObservableCollection<GlossaryItem>(CompleteList.Where(x => SelectedChar == null || x.Term.StartsWith(SelectedChar)));
 
         }
 
