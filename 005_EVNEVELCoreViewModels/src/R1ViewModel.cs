@@ -260,8 +260,8 @@ public partial class R1ViewModel : BaseViewModel, INavigationAware
     }
     partial void OnFileNameChanged(string value)
     {
-        // Loading happens before the MRU update, so a name is recorded even if its file cannot be
-        // parsed.
+        // Loading happens before the MRU update, so a name whose file cannot be parsed is cleared
+        // and not recorded.
         if (!string.IsNullOrEmpty(value))
         {
             LoadTheFile();
@@ -270,7 +270,7 @@ public partial class R1ViewModel : BaseViewModel, INavigationAware
         // neither adds an entry nor starts another replacement.
         if (!RecentFilesUpdating)
         {
-            if (!string.IsNullOrEmpty(value))
+            if (!string.IsNullOrEmpty(value) && FileName == value)
             {
                 MRUFiles.addMRUItem(value);
                 if (MRUFiles.MruList.Count > 0)
@@ -367,21 +367,28 @@ public partial class R1ViewModel : BaseViewModel, INavigationAware
         {
             string projectString = _dialogService.loadFile(FileName);
             // Files are tried as JSON first, then as XML. If both fail, the previous project stays
-            // and only its FileName is overwritten.
+            // and FileName is cleared.
+            R1Project? loaded = null;
             try
             {
-                Project = JsonConvert.DeserializeObject<R1Project>(projectString);
+                loaded = JsonConvert.DeserializeObject<R1Project>(projectString);
             }
             catch
             {
                 try
                 {
-                    Project = XmlUtils.DeserializeFromXmlString<R1Project>(projectString);
+                    loaded = XmlUtils.DeserializeFromXmlString<R1Project>(projectString);
                 }
                 catch
                 {
                 }
             }
+            if (loaded == null)
+            {
+                FileName = "";
+                return;
+            }
+            Project = loaded;
             Project.FileName = FileName;
         }
     }
