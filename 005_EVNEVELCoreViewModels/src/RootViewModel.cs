@@ -78,6 +78,7 @@ namespace EVNEVEL.Core.ViewModels
             {
                 createToolsMenu();
                 createRegulationsMenu();
+                createAbscheiderMenu();
             });
             WeakReferenceMessenger.Default.Register<MenuMessage>(this, (r, m) =>
             {
