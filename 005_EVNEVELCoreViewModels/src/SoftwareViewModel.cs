@@ -59,18 +59,21 @@ namespace EVNEVEL.Core.ViewModels
         [RelayCommand]
         private void GotoVELVORIO()
         {
+            if (SelectedSoftware == null) return;
             _IService.gotoWWW(SelectedSoftware.VELVORIOUrl);
         }
 
         [RelayCommand]
         private void GotoInfo()
         {
+            if (SelectedSoftware == null) return;
             _IService.gotoWWW(SelectedSoftware.valbetecUrl);       
         }
 
         [RelayCommand]
         private void OpenFlyer()
         {
+            if (SelectedSoftware == null) return;
             _IService.openFile(SelectedSoftware.FlyerName);
         }
     }
