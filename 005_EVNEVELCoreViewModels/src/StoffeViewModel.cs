@@ -217,10 +217,10 @@ public partial class StoffeViewModel : BaseViewModel, welneNia.INavigationAware
         {
             string sJson = _dialogService.loadFile(FileName);
             // The same text is tried as JSON first and then as XML. If both fail, Project is left
-            // unchanged.
+            // unchanged and FileName is cleared.
             try
             {
-                Project = JsonConvert.DeserializeObject<MediumProject>(sJson);
+                Project = JsonConvert.DeserializeObject<MediumProject>(sJson) ?? throw new JsonSerializationException("Empty project file");
             }
             catch
             {
@@ -231,6 +231,8 @@ public partial class StoffeViewModel : BaseViewModel, welneNia.INavigationAware
                 }
                 catch (Exception Ex)
                 {
+                    FileName = "";
+                    return;
                 };
 
             }
@@ -245,8 +247,9 @@ public partial class StoffeViewModel : BaseViewModel, welneNia.INavigationAware
         {
             LoadTheFile();
         }
-        // MRU updates are skipped while RecentFiles is being replaced; see the handlers below.
-        if (!RecentFilesUpdating && !String.IsNullOrEmpty(value))
+        // MRU updates are skipped while RecentFiles is being replaced (see the handlers below) and
+        // for a file that failed to load.
+        if (!RecentFilesUpdating && !String.IsNullOrEmpty(value) && FileName == value)
         {
             MRUFiles.addMRUItem(value);
             if (MRUFiles.MruList.Count > 0)
