@@ -179,8 +179,8 @@ public partial class StufenViewModel : BaseViewModel, INavigationAware
     }
 
     /// <summary>
-    /// Any non-empty name is loaded at once. The name is then passed to addMRUItem, and RecentFiles
-    /// is replaced with a new copy so that bound views see the change.
+    /// Any non-empty name is loaded at once. If it loads, the name is then passed to addMRUItem, and
+    /// RecentFiles is replaced with a new copy so that bound views see the change.
     /// </summary>
     partial void OnFileNameChanged(string value)
     {
@@ -188,7 +188,7 @@ public partial class StufenViewModel : BaseViewModel, INavigationAware
         {
             LoadTheFile();
         }
-        if (RecentFilesUpdating ==  false && !String.IsNullOrEmpty(value))
+        if (RecentFilesUpdating ==  false && !String.IsNullOrEmpty(value) && FileName == value)
         {
 
             MRUFiles.addMRUItem(value);
@@ -239,8 +239,8 @@ public partial class StufenViewModel : BaseViewModel, INavigationAware
     }
 
     /// <summary>
-    /// Tries JSON first and then XML on the same text. If both fail, the previous project is kept,
-    /// and it gets the current FileName either way.
+    /// Tries JSON first and then XML on the same text. If both fail, the previous project is kept
+    /// and FileName is cleared.
     /// </summary>
     private void LoadTheFile()
     {
@@ -249,7 +249,7 @@ public partial class StufenViewModel : BaseViewModel, INavigationAware
             string data = _dialogService.loadFile(FileName);
             try
             {
-                Project = JsonConvert.DeserializeObject<PuefpflichtProject>(data);             
+                Project = JsonConvert.DeserializeObject<PuefpflichtProject>(data) ?? throw new JsonSerializationException("Empty project file");
              }
             catch
             {
@@ -258,7 +258,10 @@ public partial class StufenViewModel : BaseViewModel, INavigationAware
                     Project = welneNia.Utils.XmlUtils.DeserializeFromXmlString<PuefpflichtProject>(data);              
                 }
                 catch
-                { }
+                {
+                    FileName = "";
+                    return;
+                }
             }
             Project.FileName = FileName;
         }
