@@ -242,23 +242,32 @@ public partial class TagebuchViewModel : BaseViewModel, INavigationAware
         if (!string.IsNullOrEmpty(FileName))
         {
             var fileContent = _dialogService.loadFile(FileName);
+            AbscheiderProject loaded = null;
 
             try
             {
                 // JSON is tried first; if parsing throws, the same text is read as XML, so files
                 // in the older format still open.
-                Project = JsonConvert.DeserializeObject<AbscheiderProject>(fileContent);
+                loaded = JsonConvert.DeserializeObject<AbscheiderProject>(fileContent);
             }
             catch
             {
                 try
                 {
-                    Project = XmlUtils.DeserializeFromXmlString<AbscheiderProject>(fileContent);
+                    loaded = XmlUtils.DeserializeFromXmlString<AbscheiderProject>(fileContent);
                 }
                 catch (Exception)
                 {
                 }
             }
+
+            if (loaded == null)
+            {
+                FileName = "";
+                return;
+            }
+
+            Project = loaded;
 
             // The path is stored on the project, and setupValues runs after every load before the
             // view uses the data.
@@ -412,8 +421,8 @@ public partial class TagebuchViewModel : BaseViewModel, INavigationAware
         }
 
         // Skipped while RecentFiles is being replaced, so a FileName change caused by swapping the
-        // list is not recorded a second time.
-        if (!RecentFilesUpdating && !string.IsNullOrEmpty(value))
+        // list is not recorded a second time, and skipped for a file that failed to load.
+        if (!RecentFilesUpdating && !string.IsNullOrEmpty(value) && FileName == value)
         {
             MRUFiles.addMRUItem(value);
             if (MRUFiles.MruList.Count > 0)
