@@ -112,14 +112,14 @@ public partial class WGKDialogViewModel : CommunityToolkit.Mvvm.ComponentModel.O
     #endregion
     #region Methods
     /// <summary>
-    /// After loading, FilteredList refers to the same collection instance as CompleteList, not a
-    /// copy, and that assignment sets Count to the full list size.
+    /// After loading, a letter or search chosen meanwhile applies; without one, FilteredList refers
+    /// to the same collection instance as CompleteList, not a copy, and Count is the full list size.
     /// </summary>
     private async void openDBFile()
     {
         List<WGKModel> wgkL = await _wgkService.openWGKListAsync();
         CompleteList = new ObservableCollection<WGKModel>(wgkL);
-        FilteredList = CompleteList;
+        doAtoZFilter();
     }
 
     /// <summary>
@@ -143,9 +143,13 @@ public partial class WGKDialogViewModel : CommunityToolkit.Mvvm.ComponentModel.O
 
     private void doAtoZFilter()
     {
-        // "All" turns the letter filter off; any other value keeps entries whose Term starts with
-        // it, so "B" keeps "Benzol" but neither "benzol" nor entries without a Term.
-        if (SelectedChar == "All")
+        if (CompleteList == null)
+        {
+            return;
+        }
+        // "All" or no letter turns the letter filter off; any other value keeps entries whose Term
+        // starts with it, so "B" keeps "Benzol" but neither "benzol" nor entries without a Term.
+        if (SelectedChar == null || SelectedChar == "All")
         {
             FilteredList = CompleteList;
         }
