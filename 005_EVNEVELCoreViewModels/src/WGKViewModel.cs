@@ -84,9 +84,9 @@ namespace EVNEVEL.Core.ViewModels
             // assigned only after that finishes.
             var wGKCompleteList = await _wgkService.openWGKListAsync();
             CompleteList = new ObservableCollection<WGKModel>(wGKCompleteList);
-            // Both properties share one collection instance, so the unfiltered view shows every
-            // entry and Count becomes the full size.
-            FilteredList = CompleteList;
+            // A letter or search chosen during the load applies now; without one, both properties
+            // share one collection instance, so the view shows every entry and Count the full size.
+            doAtoZFilter();
         }
 
         // apply SearchTerm to filter
@@ -114,10 +114,14 @@ namespace EVNEVEL.Core.ViewModels
         // 09.03.2025
         void doAtoZFilter()
         {
+            if (CompleteList == null)
+            {
+                return;
+            }
             // "All" restores the full list; "0" groups terms starting with any digit, e.g.
             // "4-Aminophenol"; any other value keeps terms that start with it, compared
             // case-sensitively under the current culture.
-            if (SelectedChar == "All")
+            if (SelectedChar == "All" || SelectedChar is null)
             {
                 FilteredList = CompleteList;
             }
@@ -125,14 +129,14 @@ namespace EVNEVEL.Core.ViewModels
             {
                 FilteredList = new ObservableCollection<WGKModel>
                             (CompleteList.Where(x =>
-                               x.Term.StartsWith("0") | x.Term.StartsWith("1") | x.Term.StartsWith("2") | x.Term.StartsWith("3") | x.Term.StartsWith("4") |
-                               x.Term.StartsWith("5") | x.Term.StartsWith("6") | x.Term.StartsWith("7") | x.Term.StartsWith("8") | x.Term.StartsWith("9")));
+                               x.Term is not null && (x.Term.StartsWith("0") | x.Term.StartsWith("1") | x.Term.StartsWith("2") | x.Term.StartsWith("3") | x.Term.StartsWith("4") |
+                               x.Term.StartsWith("5") | x.Term.StartsWith("6") | x.Term.StartsWith("7") | x.Term.StartsWith("8") | x.Term.StartsWith("9"))));
             }
             else
             {
                 FilteredList = new ObservableCollection<WGKModel>
                             (CompleteList.Where(x =>
-                               x.Term.StartsWith(SelectedChar)));
+                               x.Term is not null && x.Term.StartsWith(SelectedChar)));
             }
             // Because the search always follows a fresh rebuild, shortening or clearing SearchTerm
             // widens the results again.
