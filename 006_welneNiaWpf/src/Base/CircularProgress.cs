@@ -34,7 +34,7 @@ namespace welneNia.Wpf.Base
                                             valueMetadata);
 
             // Create default color for Stroke property.
-            Brush stroke = new SolidColorBrush(Color.FromArgb(0, 0, 214, 106));
+            Brush stroke = new SolidColorBrush(Color.FromArgb(255, 0, 214, 106));
 
             // Freeze the brush to make it unmodifiable. This
             // will also improve brush's performance.
