@@ -58,7 +58,7 @@ namespace welneNia.Wpf.Base
         {
             if (e.NewValue != null && !string.IsNullOrEmpty(e.NewValue.ToString()))
                 if (File.Exists(e.NewValue.ToString()))
-                    d.SetValue(ImageEdit.SourceProperty, new System.Windows.Media.Imaging.BitmapImage(new Uri(e.NewValue.ToString())));
+                    d.SetValue(ImageEdit.SourceProperty, new System.Windows.Media.Imaging.BitmapImage(new Uri(Path.GetFullPath(e.NewValue.ToString()))));
                 else
                     d.SetValue(MyImageEdit.ImagePathProperty, "");
         }
