@@ -20,7 +20,7 @@ namespace welneNia.Wpf.Base
                 view.CellValueChanged += (s, a) =>
                 {
                     view.CommitEditing();
-                    MessageBox.Show("CommitEditing() has been called");
+                    System.Diagnostics.Debug.WriteLine("CommitEditing() has been called");
                 };
             }
         }
