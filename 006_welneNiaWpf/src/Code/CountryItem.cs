@@ -29,7 +29,7 @@ namespace welneNia.Wpf.Code
                     return CountryEN;
                 }
             }
-            set { CountryDE = value; }
+            set { if (GlobalAppData.Lang == "de") CountryDE = value; else CountryEN = value; }
         }
         public string Culture { get; set; }
     }
