@@ -79,7 +79,7 @@ namespace welneNia.Wpf.Code
             try
             {
                 message = message.Replace("\"", "'");
-                Process.Start(string.Format("mailto:{0}?subject={1}&body={2}", HttpUtility.UrlEncode(email), subject + " (" + Rating.ToString() + "*)", message));
+                OpenUrl(string.Format("mailto:{0}?subject={1}&body={2}", HttpUtility.UrlEncode(email), Uri.EscapeDataString(subject + " (" + Rating.ToString() + "*)"), Uri.EscapeDataString(message)));
             }
             catch
             { }
