@@ -189,7 +189,8 @@ public partial class AddressInput : UserControl
 
 	/// <summary>
 	/// SetValue already rebuilds Country through setupCountryID. The block below then assigns
-	/// another fresh Country from the same code, with setCountry false so that nothing flows back.
+	/// another fresh Country from the same code (null for a null code), with setCountry false so
+	/// that nothing flows back.
 	/// </summary>
 	public string CountryID
 	{
@@ -201,7 +202,7 @@ public partial class AddressInput : UserControl
 			if (setCountryID)
 			{
 				setCountry = false;
-				Country = new Country(CountryID);
+				Country = CountryID != null ? new Country(CountryID) : null;
 				setCountry = true;
 			}
 
