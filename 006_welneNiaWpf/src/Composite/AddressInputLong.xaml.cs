@@ -194,8 +194,8 @@ public partial class AddressInputLong : UserControl
 
 
 	/// <summary>
-	/// When code assigns a value, SetValue already rebuilds Country through setupCountryID. The
-	/// block below then replaces it with a second fresh Country built from the same code, with
+	/// When code assigns a value, SetValue already rebuilds Country through setupCountryID. For a
+	/// non-null code the block below then replaces it with a second fresh Country built from the same code, with
 	/// setCountry false so no write flows back.
 	/// </summary>
 	public string CountryID
@@ -205,7 +205,7 @@ public partial class AddressInputLong : UserControl
 		{ 
 			SetValue(CountryIDProperty, value);
 
-			if (setCountryID)
+			if (setCountryID && value != null)
 			{
 				setCountry = false;
 				Country = new Country(CountryID);
