@@ -12,6 +12,7 @@ namespace welneNia.Wpf.Composite
         public ProjectInput()
         {
             InitializeComponent();
+            this.SetCurrentValue(ProjectDateTimeProperty, DateTime.Now);
             this.LayoutRoot.DataContext = this;
         }
 
