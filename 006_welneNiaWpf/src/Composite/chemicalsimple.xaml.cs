@@ -18,7 +18,8 @@ namespace welneNia.Wpf.Composite
         public static readonly DependencyProperty ChemicalLongProperty = DependencyProperty.Register("ChemicalLong", typeof(string), typeof(ChemicalSimple), new PropertyMetadata("Chrome"));
         /// <summary>
         /// The callback fires only on a change, so until ChemicalElement moves off its default C,
-        /// the registered literal defaults of ChemicalShort and ChemicalLong stay in place.
+        /// the registered literal default of ChemicalShort stays in place and the constructor fills
+        /// ChemicalLong from the resource text for the default element.
         /// </summary>
         public static readonly DependencyProperty ChemicalElementProperty = DependencyProperty.Register("ChemicalElement", typeof(ChemicalElement), typeof(ChemicalSimple), new PropertyMetadata(ChemicalElement.C, setupStrings));
 
@@ -27,6 +28,7 @@ namespace welneNia.Wpf.Composite
         public ChemicalSimple()
         {
             this.InitializeComponent();
+            this.SetCurrentValue(ChemicalLongProperty, GetResourceString.getMaterialResource(this.ChemicalElement.ToString()));
 
             this.LayoutRoot.DataContext = this;
         }
