@@ -29,9 +29,8 @@ namespace welneNia.Wpf.HtmlHelp
 	public partial class ChmViewer : UserControl
 	{
 		/// <summary>
-		/// The default List in this metadata is one instance shared by every viewer that never
-		/// assigns its own list, so the Clear in the constructor and addExternalFile both act on
-		/// that shared list.
+		/// The default List in this metadata is one instance shared by every viewer, so the
+		/// constructor assigns each viewer its own list, which addExternalFile then fills.
 		/// </summary>
 		public static readonly DependencyProperty ExternalFilesProperty = DependencyProperty.Register("ExternalFiles", typeof(List<string>), typeof(ChmViewer), new PropertyMetadata(new List<string>()));
 		/// <summary>
@@ -116,7 +115,7 @@ namespace welneNia.Wpf.HtmlHelp
 			webBrowser1.Navigated += WebBrowser1_Navigated;
 			webBrowser1.Navigating += WebBrowser1_Navigating;
 
-			this.ExternalFiles.Clear();
+			this.ExternalFiles = new List<string>();
 			// Restores the zoom saved by earlier viewers; setZoom runs only if it differs from the
 			// default 100, and it writes the same value back.
 			Zoom = GlobalAppData.ChmZoom;
@@ -171,6 +170,7 @@ namespace welneNia.Wpf.HtmlHelp
 		{
 			int istart = UriString.IndexOf("'") + 1;
 			int length = UriString.LastIndexOf("'") - istart;
+			if (length < 0) return;
 
 			string s = UriString.Substring(istart, length);
 			string[] t = s.Split('|');
@@ -383,7 +383,7 @@ namespace welneNia.Wpf.HtmlHelp
 		private string noUmlaute(string myString)
 		{
 			// Replaces umlauts and ß with plain letters before the search runs.
-			return myString.Replace("ä", "a").Replace("ö", "o").Replace("ü", "u").Replace("Ä", "Aa").Replace("Ö", "O").Replace("Ü", "U").Replace("ß", "s");
+			return myString.Replace("ä", "a").Replace("ö", "o").Replace("ü", "u").Replace("Ä", "A").Replace("Ö", "O").Replace("Ü", "U").Replace("ß", "s");
 		}
 
 		private void helpSearch_FTSearch(object sender, SearchEventArgs e)
@@ -430,7 +430,7 @@ namespace welneNia.Wpf.HtmlHelp
 			// The path is the running executable's folder joined with FileName, and TopicUrl
 			// selects the topic, so the external viewer opens the page last shown here.
 			string localPath = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
-			System.Windows.Forms.Help.ShowHelp(null, localPath + "\\" + FileName, System.Windows.Forms.HelpNavigator.Topic, TopicUrl);
+			System.Windows.Forms.Help.ShowHelp(null, Path.Combine(localPath, FileName), System.Windows.Forms.HelpNavigator.Topic, TopicUrl);
 		}
 
 		private void btnSync_Click(object sender, RoutedEventArgs e)
@@ -458,7 +458,9 @@ namespace welneNia.Wpf.HtmlHelp
 			int startPos;
 			// For example, "mk:@MSITStore:a.chm::/Start.htm" gives "Start.htm" once the three
 			// characters of "::/" are skipped.
-			startPos = e.Uri.ToString().IndexOf("::/") + 3;
+			startPos = e.Uri.ToString().IndexOf("::/");
+			if (startPos < 0) return;
+			startPos += 3;
 			TopicUrl = e.Uri.ToString().Substring(startPos, e.Uri.ToString().Length - startPos);
 		}
 
