@@ -105,7 +105,7 @@ namespace welneNia.Wpf.HtmlHelp
             webBrowser1.Navigated += new EventHandler<System.Windows.Navigation.NavigationEventArgs>(WebBrowser1_Navigated);
             webBrowser1.Navigating += WebBrowser1_Navigating;
 
-            ExternalFiles.Clear();
+            SetCurrentValue(ExternalFilesProperty, new List<string>());
 
             // Restores the zoom level stored by an earlier viewer, and setZoom writes any later
             // change back.
@@ -385,9 +385,10 @@ namespace welneNia.Wpf.HtmlHelp
             btnNext.IsEnabled = webBrowser1.CanGoForward;
 
             // Example: ".../a.chm::/dir/page.htm" gives the index of "::/" plus 3, so TopicUrl
-            // becomes "dir/page.htm". Without "::/", IndexOf returns -1, v is 2 and TopicUrl is
-            // the URI minus its first two characters.
-            int v = e.Uri.ToString().IndexOf("::/") + 3;
+            // becomes "dir/page.htm". Without "::/", TopicUrl keeps its value.
+            int v = e.Uri.ToString().IndexOf("::/");
+            if (v < 0) return;
+            v += 3;
             TopicUrl = e.Uri.ToString().Substring(v, e.Uri.ToString().Length - v);
         }
 
