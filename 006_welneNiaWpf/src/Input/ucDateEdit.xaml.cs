@@ -83,8 +83,7 @@ namespace welneNia.Wpf.Input
       }
       set
       {
-        // Only a null image hides LabelImage; a binding writes through SetValue and skips this
-        // setter entirely.
+        // OnImageSourceChanged sets LabelImage's visibility on every change, bindings included.
         SetValue(ImageSourceProperty, value);
         if (value == null)
           LabelImage.Visibility = Visibility.Hidden;
@@ -93,7 +92,12 @@ namespace welneNia.Wpf.Input
 
     // Using a DependencyProperty as the backing store for ImageSource.  This enables animation, styling, binding, etc...
     public static readonly DependencyProperty ImageSourceProperty =
-        DependencyProperty.Register("ImageSource", typeof(ImageSource), typeof(ucDateEdit), new PropertyMetadata(null));
+        DependencyProperty.Register("ImageSource", typeof(ImageSource), typeof(ucDateEdit), new PropertyMetadata(null, OnImageSourceChanged));
+
+    private static void OnImageSourceChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+    {
+      ((ucDateEdit)d).LabelImage.Visibility = e.NewValue == null ? Visibility.Hidden : Visibility.Visible;
+    }
     /// <summary>
     /// Handlers receive the inner text editor as sender and null event args, so they must not read
     /// the args.
