@@ -121,7 +121,7 @@ namespace welneNia.Wpf.LookUp
         if (setCountry)
         {
           setCountryID = false;
-          this.CountryID = value.Culture;
+          this.CountryID = value == null ? null : value.Culture;
           setCountryID = true;
         }
       }
@@ -139,7 +139,7 @@ namespace welneNia.Wpf.LookUp
     {
       if (setCountry) {
         setCountryID = false;
-        d.SetValue(CountryIDProperty, ((CountryItem)e.NewValue).Culture);
+        d.SetValue(CountryIDProperty, e.NewValue == null ? null : ((CountryItem)e.NewValue).Culture);
         setCountryID = true;
       }
 
@@ -155,7 +155,7 @@ namespace welneNia.Wpf.LookUp
         SetValue(CountryProperty, value);
         if (setCountry) {
           setCountryID = false;
-          this.CountryID = value.CountryISO;
+          this.CountryID = value == null ? null : value.CountryISO;
           setCountryID = true;
 
          }
@@ -169,14 +169,18 @@ namespace welneNia.Wpf.LookUp
     /// <summary>
     /// Maps a new Country to the item whose Culture equals its CountryISO, or to null if none
     /// matches. setCountry is off during the write, so setupCountryItem leaves CountryID alone;
-    /// here CountryID changes only through the Country setter.
+    /// CountryID is then written here with setCountryID off.
     /// </summary>
     private static void setupCountry(DependencyObject d, DependencyPropertyChangedEventArgs e) {
       if (setCountryID)
       {
         setCountry = false;
-        CountryItem C = ((List<CountryItem>)d.GetValue(CountryListProperty)).Where(c => c.Culture == ((Country)e.NewValue).CountryISO).FirstOrDefault();
+        Country country = (Country)e.NewValue;
+        CountryItem C = country == null ? null : ((List<CountryItem>)d.GetValue(CountryListProperty)).Where(c => c.Culture == country.CountryISO).FirstOrDefault();
         d.SetValue(SelectedCountryProperty, C);
+        setCountryID = false;
+        d.SetValue(CountryIDProperty, country == null ? null : country.CountryISO);
+        setCountryID = true;
         setCountry = true;
       }
     }
