@@ -1142,6 +1142,13 @@ namespace EVNEVELGlobal.AnlagenDoku
                 if (teilanlagen == value)
                     return;
 
+                if (teilanlagen != null)
+                {
+                    teilanlagen.CollectionChanged -= Teilanlagen_CollectionChanged;
+                    foreach (Teilanlage item in teilanlagen)
+                        item.PropertyChanged -= Item_PropertyChanged;
+                }
+
                 teilanlagen = value;
                 OnPropertyChanged("Teilanlagen");
 
@@ -1185,9 +1192,16 @@ namespace EVNEVELGlobal.AnlagenDoku
         {
             OnPropertyChanged("Teilanlagen");
 
+            if (e.OldItems != null)
+                foreach (Teilanlage item in e.OldItems)
+                    item.PropertyChanged -= Item_PropertyChanged;
+
             // Hooks every current item, which covers the sub-units added by this change.
             foreach (Teilanlage item in teilanlagen)
+            {
+                item.PropertyChanged -= Item_PropertyChanged;
                 item.PropertyChanged += new PropertyChangedEventHandler(Item_PropertyChanged);
+            }
 
             //Some items are already deleted or added, a recalculation of the volume is mandatory
             calcVolumen();
@@ -1417,6 +1431,7 @@ namespace EVNEVELGlobal.AnlagenDoku
         public Anlage DeepCopy()
         {
             Anlage newItem = (Anlage)this.MemberwiseClone();
+            newItem.PropertyChanged = null;
             // Assigned through the field, so the setter's listeners are not attached to this
             // collection. Adding sub-units to the copy runs no recalculation until Teilanlagen is
             // assigned through the property.
