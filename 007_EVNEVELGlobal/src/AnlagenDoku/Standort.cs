@@ -251,12 +251,13 @@ namespace EVNEVELGlobal.AnlagenDoku
 
         /// <summary>
         /// MemberwiseClone copies every field into a new object, so both instances refer to the
-        /// same immutable strings. The delegate field behind PropertyChanged is copied as well, so
-        /// the copy starts with the same subscribers as the original.
+        /// same immutable strings. The delegate field behind PropertyChanged is cleared on the copy,
+        /// so the copy starts without subscribers.
         /// </summary>
         public Standort DeepCopy()
         {
             var other = (Standort)this.MemberwiseClone();
+            other.PropertyChanged = null;
 
             return other;
         }
