@@ -57,7 +57,7 @@ namespace EVNEVELGlobal.Model
         /// dialogs, where the pipe separates the displayed text from the pattern.
         /// </summary>
         private string fileExt = ".whgas";
-        private string fileFilter = "Abscheiderberechnungsdateien (.whgas)|.whgas";
+        private string fileFilter = "Abscheiderberechnungsdateien (.whgas)|*.whgas";
 
         /// <summary>
         /// Class Constructor
