@@ -4,8 +4,8 @@
  * catalogues once. Each entry carries a name, a comma-separated list of names that cancel it,
  * German text and points. Any ItemChanged on either catalogue runs updateResults, which rebuilds
  * the selected list for the mode chosen by UseR, gives each selected entry its relevant points,
- * sums them into the mode's total and maps that total to WGK. Switching UseR re-maps the stored
- * total of the newly active mode and swaps the headers.
+ * sums them into the mode's total and maps that total to WGK. Switching UseR rebuilds and re-maps
+ * the newly active mode and swaps the headers.
  */
 using System;
 using System.Linq;
@@ -136,10 +136,9 @@ namespace EVNEVELGlobal.Model
 				if (this.useR == value) { return; }
 				this.useR = value;
 				this.OnPropertyChanged("UseR");
-				// Maps the total that was last computed for the newly active mode. Its selected
-				// list is not rebuilt, so the class shows that mode's state at its last
-				// recalculation.
-				calculateWGK();
+				// Rebuilds the selected list and total of the newly active mode and maps it, so
+				// ticks made while the other mode was active are counted.
+				updateResults();
 				setupLabels();
 			}
 		}
