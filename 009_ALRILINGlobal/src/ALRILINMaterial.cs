@@ -233,11 +233,11 @@ namespace ALRILINGlobal
                 else                                        // oder Ferrit
                     erg = 1;
             }
-            else if (this.MaterialType.ToUpper() == "2C2FF050-0169-4d97-AA1B-37D67286E107")
+            else if (this.MaterialType.ToUpper() == "2C2FF050-0169-4D97-AA1B-37D67286E107")
                 erg = 3;                                    // 9-, 12-, 13-, 17-, 18-% Chromstahl
-            else if (this.MaterialType.ToUpper() == "C1DE66FA-30E0-4f8b-9C5B-C424A9DEDADC")
+            else if (this.MaterialType.ToUpper() == "C1DE66FA-30E0-4F8B-9C5B-C424A9DEDADC")
                 erg = 4;                                    // Nickelbasis-Legierung
-            else if (this.MaterialType.ToUpper() == "2E06DF16-A780-4ee6-A3CB-A7417E2C7F65")
+            else if (this.MaterialType.ToUpper() == "2E06DF16-A780-4EE6-A3CB-A7417E2C7F65")
                 erg = 5;                                    // CuNi- oder CuZn-Legierung
 
             return erg;
@@ -1198,15 +1198,16 @@ namespace ALRILINGlobal
         public bool IsAD2000
         {
             get { return isAD2000; }
-            // Unlike the setters of Tmax, TempValue, MatForm and Is13445, this one does not call
-            // calcValues. RpTS and RmTS keep the results for the previous flag until another
-            // recalculation; only the curves are re-announced.
+            // Like the setters of Tmax, TempValue, MatForm and Is13445, this one calls calcValues
+            // before the curves are re-announced.
             set
             {
                 if (isAD2000 == value)
                     return;
                 isAD2000 = value;
                 OnPropertyChanged("IsAD2000");
+
+                calcValues();
                 OnPropertyChanged("MaterialRp02sForWallThickness");
                 OnPropertyChanged("MaterialRmForWallThickness");
 
@@ -1302,7 +1303,7 @@ namespace ALRILINGlobal
         /// <summary>
         /// Builds the temperature curve for the current Tmax from rows with tmin &lt; Tmax &lt;=
         /// tmax. Each point pairs Temp with Rp10Value for GuidAustenit's type and with Rp02Value
-        /// otherwise. Points keep collection order, and MaterialType must be non-null here.
+        /// otherwise. Points keep collection order.
         /// </summary>
         public ObservableCollection<XYValues> MaterialRp02sForWallThickness
         {
@@ -1316,7 +1317,7 @@ namespace ALRILINGlobal
                         double temp = materialRp02.Temp;
                         double fetVal = 0;
             
-                        if (this.MaterialType.ToString().ToUpper() == GuidAustenit)
+                        if (this.IsAustenit)
                         {
                             fetVal = materialRp02.Rp10Value;
                         }
@@ -1349,7 +1350,7 @@ namespace ALRILINGlobal
                         double temp = materialRp02.Temp;
                         double fetVal = 0;
 
-                        if (this.MaterialType.ToString().ToUpper() == GuidAustenit)
+                        if (this.IsAustenit)
                         {
                             fetVal = (double)materialRp02.RmValue;
                         }
@@ -1683,12 +1684,14 @@ namespace ALRILINGlobal
 
         /// <summary>
         /// MemberwiseClone copies the fields only. The copy shares the child collections and row
-        /// objects with the original, and also its PropertyChanged subscribers. Events from those
-        /// shared collections still reach the original instance's handlers.
+        /// objects with the original, but starts with no PropertyChanged subscribers. Events from
+        /// those shared collections still reach the original instance's handlers.
         /// </summary>
         public ALRILINMaterial DeepCopy()
         {
-            return (ALRILINMaterial)this.MemberwiseClone();
+            ALRILINMaterial copy = (ALRILINMaterial)this.MemberwiseClone();
+            copy.PropertyChanged = null;
+            return copy;
         }
 
         public event PropertyChangedEventHandler PropertyChanged;
