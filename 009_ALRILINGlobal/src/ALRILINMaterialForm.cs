@@ -119,11 +119,13 @@ namespace ALRILINGlobal
 
         /// <summary>
         /// MemberwiseClone copies every field in one step, so the copy shares the same string
-        /// instances and starts with the same PropertyChanged subscribers as the original.
+        /// instances as the original, and starts with no PropertyChanged subscribers.
         /// </summary>
         public ALRILINMaterialForm DeepCopy()
         {
-            return (ALRILINMaterialForm)this.MemberwiseClone();
+            ALRILINMaterialForm copy = (ALRILINMaterialForm)this.MemberwiseClone();
+            copy.PropertyChanged = null;
+            return copy;
         }
 
 
