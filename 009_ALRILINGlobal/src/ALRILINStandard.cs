@@ -256,11 +256,13 @@ namespace ALRILINGlobal
 
         /// <summary>
         /// MemberwiseClone copies all fields at once, including the two limits and the switches.
-        /// The copy shares the PropertyChanged subscribers.
+        /// The copy starts with no PropertyChanged subscribers.
         /// </summary>
         public ALRILINStandard DeepCopy()
         {
-            return (ALRILINStandard)this.MemberwiseClone();
+            ALRILINStandard copy = (ALRILINStandard)this.MemberwiseClone();
+            copy.PropertyChanged = null;
+            return copy;
         }
 
 
