@@ -189,22 +189,22 @@ namespace ALRILINGlobal
             // 1.6 Full penetration butt weld made from one side onto permanent backing
             // Circunferential seams only(see 5.7)
             // Minimum throat = shell thickness(see Figure 11)
-            Add(new ClassificationWeldedJoint { DetailNumber = "1.6-1", JointTypeDE = "Voll durchgeschweißte Stumpfnaht, von einer Seite auf dauerhafte Unterlage ausgeführt", JointTypeEN = "Full penetration butt weld made from one side onto permanent backing", SketchName = "", ClassGroup1or2 = 56, ClassGroup3 = 0, CommentsDE = "Nur Nähte in Umfangsrichtung (siehe 5.7) Minimale Kehlnahdicke = Manteldicke", CommentsEN = "Circumferential seams only (see 5.7) Minimum throat = shell thickness, Multi-pass weld, with weld root pass inspected to ensure full fusion", DetailsDE = "S2.1 bis S2.4",DetailsEN = "S2.1 to S2.4" });
+            Add(new ClassificationWeldedJoint { DetailNumber = "1.6-1", JointTypeDE = "Voll durchgeschweißte Stumpfnaht, von einer Seite auf dauerhafte Unterlage ausgeführt", JointTypeEN = "Full penetration butt weld made from one side onto permanent backing", SketchName = "", ClassGroup1or2 = 56, ClassGroup3 = 0, CommentsDE = "Nur Nähte in Umfangsrichtung (siehe 5.7) Minimale Kehlnahdicke = Manteldicke, Naht mit mehreren Durchgängen, Nahtwurzel-Durchgang kontrolliert, um volle Verschmelzung sicherzustellen", CommentsEN = "Circumferential seams only (see 5.7) Minimum throat = shell thickness, Multi-pass weld, with weld root pass inspected to ensure full fusion", DetailsDE = "S2.1 bis S2.4",DetailsEN = "S2.1 to S2.4" });
 
             // 1.6 Full penetration butt weld made from one side onto permanent backing
             // Circunferential seams only(see 5.7)
             // Minimum throat = shell thickness(see Figure 11)
-            Add(new ClassificationWeldedJoint { DetailNumber = "1.6-2", JointTypeDE = "Voll durchgeschweißte Stumpfnaht, von einer Seite auf dauerhafte Unterlage ausgeführt", JointTypeEN = "Full penetration butt weld made from one side onto permanent backing", SketchName = "", ClassGroup1or2 = 40, ClassGroup3 = 0, CommentsDE = "Nahtwurzel-Durchgang kontrolliert, um volle Verschmelzung sicherzustellen Naht mit einzelnem Durchgang", CommentsEN = "Circumferential seams only (see 5.7) Minimum throat = shell thickness, Single pass weld",DetailsDE = "S2.1 bis S2.4",DetailsEN = "S2.1 to S2.4" });
+            Add(new ClassificationWeldedJoint { DetailNumber = "1.6-2", JointTypeDE = "Voll durchgeschweißte Stumpfnaht, von einer Seite auf dauerhafte Unterlage ausgeführt", JointTypeEN = "Full penetration butt weld made from one side onto permanent backing", SketchName = "", ClassGroup1or2 = 40, ClassGroup3 = 0, CommentsDE = "Nur Nähte in Umfangsrichtung (siehe 5.7) Minimale Kehlnahdicke = Manteldicke, Naht mit einzelnem Durchgang", CommentsEN = "Circumferential seams only (see 5.7) Minimum throat = shell thickness, Single pass weld",DetailsDE = "S2.1 bis S2.4",DetailsEN = "S2.1 to S2.4" });
 
             // 1.7 Joggle joint
             // Circunferential seams only(see 5.7)
             // Minimum throat = shell thickness(see Figure 11)
-            Add(new ClassificationWeldedJoint { DetailNumber = "1.7-1", JointTypeDE = "Sickenstoß", JointTypeEN = "Joggle joint", SketchName = "", ClassGroup1or2 = 56, ClassGroup3 = 0, CommentsDE = "Nur Nähte in Umfangsrichtung (siehe 5.7) Minimale Kehlnahdicke = Manteldicke", CommentsEN = "Circumferential seams only (see 5.7) Minimum throat = shell thickness, Multi-pass weld, with weld root pass inspected to ensure full fusion",DetailsDE = "S3",DetailsEN = "S3" });
+            Add(new ClassificationWeldedJoint { DetailNumber = "1.7-1", JointTypeDE = "Sickenstoß", JointTypeEN = "Joggle joint", SketchName = "", ClassGroup1or2 = 56, ClassGroup3 = 0, CommentsDE = "Nur Nähte in Umfangsrichtung (siehe 5.7) Minimale Kehlnahdicke = Manteldicke, Naht mit mehreren Durchgängen, Nahtwurzel-Durchgang kontrolliert, um volle Verschmelzung sicherzustellen", CommentsEN = "Circumferential seams only (see 5.7) Minimum throat = shell thickness, Multi-pass weld, with weld root pass inspected to ensure full fusion",DetailsDE = "S3",DetailsEN = "S3" });
 
             // 1.7 Joggle joint
             // Circunferential seams only(see 5.7)
             // Minimum throat = shell thickness(see Figure 11)
-            Add(new ClassificationWeldedJoint { DetailNumber = "1.7-2", JointTypeDE = "Sickenstoß", JointTypeEN = "Joggle joint", SketchName = "", ClassGroup1or2 = 40, ClassGroup3 = 0, CommentsDE = "Nahtwurzel-Durchgang kontrolliert, um volle Verschmelzung sicherzustellen Naht mit einzelnem Durchgang", CommentsEN = "Circumferential seams only (see 5.7) Minimum throat = shell thickness, Single pass weld",DetailsDE = "S3",DetailsEN = "S3" });
+            Add(new ClassificationWeldedJoint { DetailNumber = "1.7-2", JointTypeDE = "Sickenstoß", JointTypeEN = "Joggle joint", SketchName = "", ClassGroup1or2 = 40, ClassGroup3 = 0, CommentsDE = "Nur Nähte in Umfangsrichtung (siehe 5.7) Minimale Kehlnahdicke = Manteldicke, Naht mit einzelnem Durchgang", CommentsEN = "Circumferential seams only (see 5.7) Minimum throat = shell thickness, Single pass weld",DetailsDE = "S3",DetailsEN = "S3" });
             #endregion
 
 
