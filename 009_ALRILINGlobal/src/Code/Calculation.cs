@@ -678,11 +678,11 @@ namespace ALRILINGlobal.Code
                 return Str;
             }
 
-            // Chart 10 ignores kat. P above 30, V above 10000 or P at most 0.5 give "-", and then
+            // Chart 10 ignores kat. P above 30, PSV above 10000 or P at most 0.5 give "-", and then
             // PSV gives "ZÜS" above 1000 and "BP" above 50.
             if (DG == 10) {
                 if (P>30) {return Str; }
-                if (V>10000) { return Str; }
+                if (PSV>10000) { return Str; }
                 if (P <= 0.5) { return Str; }
                 if (PSV>1000 && PSV <= 10000) { return "ZÜS"; }
                 if (PSV <= 1000 && PSV > 50) { return "BP"; }
