@@ -60,7 +60,6 @@ namespace ALRILINGlobal.Cyber {
                     NonDigitalMeasuresDescription = "eingebaute Absicherung"
                 },
                 new EQDetail(){ Name = "Druckregler", Description = "Druckregelung", InterfacesExists = false },
-                new EQDetail(){ Name = "Druckregler", Description = "Druckregelung", InterfacesExists = false },
             };
 
             return data;
