@@ -442,7 +442,7 @@ namespace ALRILINGlobal.Equipment
             list.Add(new Anlagen6
             {
                 Nummer = "7.8",
-                TableNo = "7",
+                TableNo = "78",
                 Anlage = "Druckbehälter als Anlagenteile in elektrischen Schaltgeräten und Schaltanlagen",
                 HasSub = true,
                 IsSub = false,
@@ -1640,7 +1640,7 @@ namespace ALRILINGlobal.Equipment
                 "c) an die Aufstellung keine besonderen Anforderungen zu stellen sind." +
                 Environment.NewLine +
                 "Bei besonderen Anforderungen an die Aufstellung genügt es, wenn die sichere Aufstellung am Betriebsort von einer zur Prüfung befähigten Person geprüft wird und hierüber eine Aufzeichnung vorliegt.",
-                Hinweis = "Die Prüfzuständigkeit ergibt sich aus Nr. 6 Tabelle 3 bis 3" +
+                Hinweis = "Die Prüfzuständigkeit ergibt sich aus Nr. 6 Tabelle 3 bis 6" +
                 Environment.NewLine +
                 "Die Prüffristen ergeben sich aus Nr. 5.8 und Nr. 5.9"
             }
