@@ -517,6 +517,7 @@ namespace ALRILINGlobal.Equipment
         private void getExceptionPossible()
         {
             ExceptionPossible = false;
+            ShowGuideline = false;
             if (Diagram == 1)
             {
                 if (Cat == Kategorie.I || Cat == Kategorie.II || (Cat == Kategorie.III && ExceptionActive)) {
