@@ -74,7 +74,7 @@ namespace ALRILINGlobal.Equipment
             placeholders.Add("<<Testfluid3>>");
             placeholders.Add("<<Fluid3>>");
 
-            placeholders.Add("<<EC-Type>>>");
+            placeholders.Add("<<EC-Type>>");
             placeholders.Add("<<EC-Design>>");
             placeholders.Add("<<EC-Conformity>>");
 
