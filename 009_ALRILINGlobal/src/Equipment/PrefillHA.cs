@@ -639,7 +639,7 @@ namespace ALRILINGlobal.Equipment
         }
         /// <summary>
         /// Returns the protection-measure catalogue. Single-device measures have Sortierung 0 to 6
-        /// plus a catch-all at 20; assembly measures follow with 100 to 105, 107, 18 and 119. Name
+        /// plus a catch-all at 20; assembly measures follow with 100 to 107 and 119. Name
         /// and Schutz come from lang. Each MeasureDetail gets Angaben (option label) and Hilfe
         /// (guidance) from lang, while annex references are stored in both languages at once.
         /// Example: with "en" the first entry is "Use of suitable material" holding five details,
@@ -649,7 +649,7 @@ namespace ALRILINGlobal.Equipment
         {
             // Filled in the order the measures appear below. For the assembly block that order
             // differs from Sortierung, because the release-of-medium measure is inserted after 107
-            // but carries 18.
+            // but carries 106.
             welneNia.Base.TrulyObservableCollection<ProtectionMeasure> cm = new welneNia.Base.TrulyObservableCollection<ProtectionMeasure>();
             // Sortierung 0 is the lowest value in the catalogue, so this measure leads any
             // ascending sort.
@@ -1571,10 +1571,11 @@ namespace ALRILINGlobal.Equipment
                     ProtectionMeasures_MeasureDetail_36.Hilfe = "Input type and operating data of the rupture disk and the design standard. Observe the manufacturer's specification concerning the design of the inlet / outlet piping (pressure drop) - see e.g. AD 2000 Regelwerk A1.The rupture disk must not be ineffective because of a closed valve.";
                 }
                 ProtectionMeasures_10.MeasureDetailList.Add(ProtectionMeasures_MeasureDetail_36);
-            // Combined valve and disk option, Sortierung 3. The initializer sets LinkE, LinkText
-            // and LinkTextE, while Link keeps MeasureDetail's default.
+            // Combined valve and disk option, Sortierung 3. The initializer sets Link, LinkE,
+            // LinkText and LinkTextE.
             var ProtectionMeasures_MeasureDetail_37 = new MeasureDetail()
             {
+                Link = "AI.htm#2._ENTWURF",
                 LinkE = "AI.htm#2",
                 LinkText = "Anhang I: 2.10, 2.11",
                 LinkTextE = "Annex I: 2.10, 2.11",
@@ -1740,7 +1741,7 @@ namespace ALRILINGlobal.Equipment
                 }
                 else
                 {
-                    ProtectionMeasures_13.Name = "verfilling protection device";
+                    ProtectionMeasures_13.Name = "Overfilling protection device";
                     ProtectionMeasures_13.Schutz = "";
                 } 
                 cm.Add(ProtectionMeasures_13);
@@ -1923,19 +1924,19 @@ namespace ALRILINGlobal.Equipment
 
                 else
                 {
-                    ProtectionMeasures_MeasureDetail_49.Angaben = "emperature control device";
+                    ProtectionMeasures_MeasureDetail_49.Angaben = "Temperature control device";
                     ProtectionMeasures_MeasureDetail_49.Hilfe = "Describe the safety measures to avoid explosive atmosphere resp. indicate the technical code (e.g. TRD 411 – TRD 415) applied to meet the safety goal.";
                 }
                 ProtectionMeasures_16.MeasureDetailList.Add(ProtectionMeasures_MeasureDetail_49);
 
-            // Release of medium has Baugruppe true but Sortierung 18. An ascending sort therefore
-            // places it before every assembly measure numbered 100 and up, even though it is
+            // Release of medium has Baugruppe true and Sortierung 106. An ascending sort therefore
+            // places it between external leakage (105) and explosion (107), even though it is
             // inserted after them.
             var ProtectionMeasures_17 = new ProtectionMeasure()
             {
                 Baugruppe = true,
                 Bildindex = 12,
-                Sortierung = 18
+                Sortierung = 106
             };
                 if (lang == "de")
                 {
@@ -2325,7 +2326,7 @@ namespace ALRILINGlobal.Equipment
             };
             if (lang == "de")
             {
-                ProtectionMeasures_MeasureDetail_64.Angaben = "Training of staff to ensure that only qualified persons operate the control system";
+                ProtectionMeasures_MeasureDetail_64.Angaben = "Schulung des Personals, um sicherzustellen, dass nur qualifizierte Personen das Steuerungssystem bedienen";
             }
             else
             {
