@@ -4,8 +4,8 @@
  * ImageSource are not stored inputs: each read runs a switch over Bildindex that rewrites the
  * backing field and returns it, so both always match the current index. The detail entries live in
  * MeasureDetailList, and selectDetail makes the first of them the SelectedMeasureDetail. Name and
- * Schutz also feed the combined Display text, so their setters raise a second notification for
- * Display.
+ * Schutz also feed the combined Display and DisplayEn texts, so their setters raise notifications
+ * for both.
  */
 using System;
 using System.ComponentModel;
@@ -60,6 +60,8 @@ namespace ALRILINGlobal.Equipment
                 if (bildindex == value) return;
                 bildindex = value;
                 OnPropertyChanged("Bildindex");
+                OnPropertyChanged("ImageName");
+                OnPropertyChanged("ImageSource");
             }
         }
 
@@ -267,6 +269,7 @@ namespace ALRILINGlobal.Equipment
                 name = value;
                 OnPropertyChanged("Name");
                 OnPropertyChanged("Display");
+                OnPropertyChanged("DisplayEn");
             }
         }
         
@@ -293,6 +296,7 @@ namespace ALRILINGlobal.Equipment
                 OnPropertyChanged("Schutz");
                 // Display depends on schutz as well, so a change here has to notify it too.
                 OnPropertyChanged("Display");
+                OnPropertyChanged("DisplayEn");
             }
         }
 
