@@ -156,12 +156,14 @@ namespace ALRILINGlobal.PMA
                                   "festgelegt.",
                 GroupDescriptionEN = "Steels with a specified minimum yield strength ReH ≤ 460 N/mm2 a and with " +
                                   "analysis in percent (%):" + System.Environment.NewLine +
-                                  "C ≤ 0,25, Si ≤ 0,60, Mn ≤ 1,8, Mo ≤ 0,70 b, S ≤ 0,045, P ≤ 0,045, Cu ≤ 0,40 b, " +
+                                  "C ≤ 0,25 d, Si ≤ 0,60, Mn ≤ 1,8, Mo ≤ 0,70 b, S ≤ 0,045, P ≤ 0,045, Cu ≤ 0,40 b, " +
                                   "Ni ≤ 0,5 b, Cr ≤ 0,3 (0,4 for castings) b, Nb ≤ 0,06, V ≤ 0,1 b, Ti ≤ 0,05;" +
                                   System.Environment.NewLine +
                                   "a In accordance with the specification of the steel product standards, ReH may " +
                                   "be replaced by Rp0,2 or Rt0,5.; " + System.Environment.NewLine +
-                                  "b A higher value is accepted, provided Cr + Mo + Ni + Cu + V ≤ 0,75 %.",
+                                  "b A higher value is accepted, provided Cr + Mo + Ni + Cu + V ≤ 0,75 %." + System.Environment.NewLine +
+                                  "d A higher value is accepted, provided Cr + Mo + Ni + Cu + V ≤ 1 % and the CE (IIW) ≤ 0,55. " +
+                                  "The CE (IIW) is specified in ISO/TR 17671-2.",
                 isSubgroup = false,
             });
 
@@ -576,7 +578,7 @@ namespace ALRILINGlobal.PMA
             {
                 Group = "10",
                 SubGroup = "10.3",
-                SubGroupNameDE = "Austenitische ferritische nichtrostende Stähle mit Ni ≤ 2 %",
+                SubGroupNameDE = "Austenitische ferritische nichtrostende Stähle mit Ni ≤ 4 %",
                 SubGroupNameEN = "Austenitic ferritic stainless steels with Ni ≤ 4 %",
                 isSubgroup = true,
             });
@@ -590,7 +592,7 @@ namespace ALRILINGlobal.PMA
                 GroupDescriptionDE = "Stähle der Gruppe 1c mit Ausnahme 0,25 % < C ≤ 0,85 %" + System.Environment.NewLine +
                                      "c Ein höherer Wert wird akzeptiert, vorausgesetzt dass Cr + Mo + Ni + Cu + V ≤ " +
                                      "1 %.",
-                GroupDescriptionEN = "Steels covered by group 1c except 0,30 % < C ≤ 0,85 %" + System.Environment.NewLine +
+                GroupDescriptionEN = "Steels covered by group 1c except 0,25 % < C ≤ 0,85 %" + System.Environment.NewLine +
                                      "c A higher value is accepted, provided Cr + Mo + Ni + Cu + V ≤ 1 %.",
                 isSubgroup = false,
             });
@@ -602,7 +604,7 @@ namespace ALRILINGlobal.PMA
                 Group = "11",
                 SubGroup = "11.1",
                 SubGroupNameDE = "Stähle wie in Gruppe 11 ausgeführt, mit 0,25 % < C ≤ 0,35 %",
-                SubGroupNameEN = "Steels as indicated under 11 with 0,30 % < C ≤ 0,35 %",
+                SubGroupNameEN = "Steels as indicated under 11 with 0,25 % < C ≤ 0,35 %",
                 isSubgroup = true,
             });
 
@@ -689,7 +691,7 @@ namespace ALRILINGlobal.PMA
                 Group = "22",
                 SubGroup = "22.4",
                 SubGroupNameDE = "Aluminium-Magnesium-Legierungen mit Mg > 3,5 %",
-                SubGroupNameEN = "Aluminium-magnesium alloys with 1,5 % < Mg",
+                SubGroupNameEN = "Aluminium-magnesium alloys with Mg > 3,5 %",
                 isSubgroup = true,
                 MaterialType = MaterialType.Aluminium,
             });
@@ -910,9 +912,9 @@ namespace ALRILINGlobal.PMA
                 Group = "38",
                 SubGroup = "38",
                 GroupDescriptionDE = "Sonstige Kupfer-Legierungen (5 % oder mehr andere Legierungselemente), soweit sie nicht in den Gruppen 31 bis 36 enthalten sind",
-                GroupDescriptionEN = "Copper alloys, low alloyed (less than 5 % other elements) not covered by groups 31 to 36",
+                GroupDescriptionEN = "Other copper alloys (5 % or more other elements) not covered by groups 31 to 36",
                 SubGroupNameDE = "Sonstige Kupfer-Legierungen (5 % oder mehr andere Legierungselemente), soweit sie nicht in den Gruppen 31 bis 36 enthalten sind",
-                SubGroupNameEN = "Copper alloys, low alloyed (less than 5 % other elements) not covered by groups 31 to 36",
+                SubGroupNameEN = "Other copper alloys (5 % or more other elements) not covered by groups 31 to 36",
                 isSubgroup = true,
                 MaterialType = MaterialType.Copper,
             });
@@ -1055,7 +1057,7 @@ namespace ALRILINGlobal.PMA
                 Group = "51",
                 SubGroup = "51.2",
                 SubGroupNameDE = "Titan mit 0,20 % < O2 ≤ 0,25 %",
-                SubGroupNameEN = "tanium with 0,20 % < O2 ≤ 0,25 %",
+                SubGroupNameEN = "Titanium with 0,20 % < O2 ≤ 0,25 %",
                 isSubgroup = true,
                 MaterialType = MaterialType.Titanium,
             });
@@ -1123,12 +1125,12 @@ namespace ALRILINGlobal.PMA
             {
                 Group = "54",
                 SubGroup = "54",
-                GroupDescriptionDE = "Ähnlich Alpha-Beta-Legierungen c" + System.Environment.NewLine +
+                GroupDescriptionDE = "Beinahe-Beta- und Beta-Legierungen c" + System.Environment.NewLine +
                                      "c In der Gruppe 54 sind folgende Legierungen enthalten: Ti-10V-2Fe-3Al ; Ti-13V-11Cr-3Al ; Ti-11,5Mo-6Zr-4,5Sn; " +
                                          " Ti-3Al-8V-6Cr-4Zr-4Mo. ",
                 GroupDescriptionEN = "Near-beta and beta alloys c" + System.Environment.NewLine +
                                   "c Alloys covered by group 54 are: Ti-10V-2Fe-3Al; Ti-13V-11Cr-3Al; Ti-11,5Mo-6Zr-4,5Sn; Ti-3Al-8V-6Cr-4Zr-4Mo.",
-                SubGroupNameDE = "Ähnlich Alpha-Beta-Legierungen",
+                SubGroupNameDE = "Beinahe-Beta- und Beta-Legierungen",
                 SubGroupNameEN = "Near-beta and beta alloys",
                 isSubgroup = true,
                 MaterialType = MaterialType.Titanium,
@@ -1382,7 +1384,7 @@ namespace ALRILINGlobal.PMA
               "requirements " +
               "for the individual elements as indicated in group 1",
               "2.1 Thermomechanically treated fine-grain steels and cast steels with a specified minimum yield " +
-              "strength 3 2 60 N/mm2 < ReH ≤ 460 N/mm2",
+              "strength 360 N/mm2 < ReH ≤ 460 N/mm2",
               "2.2 Thermomechanically treated fine-grain steels and cast steels with a specified minimum yield " +
               "strength ReH > 460 N/mm2",
               "3.1 Quenched and tempered fine-grain steels with a specified minimum yield strength 360 N/mm2 < " +
