@@ -366,17 +366,21 @@ namespace ALRILINGlobal.PMA
             this.Rp02 = 0;
             this.Rp10 = 0;
             this.Rm = 0;
+            this.Rp02Header = "";
+            this.Rp10Header = "";
             this.A_long = 0;
             this.A_trans = 0;            
             this.Ductility = "";
             this.Hardness = "";
             this.Kv = 0;
             this.Kvmin = 0;          
+            this.KvminTemp = 0;
             this.Toughness = "";
             this.A_min = 0;
             this.mechanicalProps.Clear();
             this.Restrictions = "";            
             this.ChemComp = new Chemicals();
+            this.ChemRemark = "";
             this.Signed = "";
             // A reset record therefore carries the current time, while a freshly constructed one
             // holds DateTime.MinValue.
