@@ -82,12 +82,12 @@ namespace OnlineSoftwareService.core
         /// <param name="culture"></param>
         public static async void getUpdateInfo(string culture)
         {
-            HttpClient httpClient = new()
+            using HttpClient httpClient = new()
             {
                 BaseAddress = new Uri(ServiceUrl + culture + @"/v1.0/")
             };
 
-            HttpResponseMessage response = await httpClient.GetAsync(@"update/info");
+            using HttpResponseMessage response = await httpClient.GetAsync(@"update/info");
 
             // The body is parsed only when the status is a success.
             if (response.IsSuccessStatusCode)
@@ -105,7 +105,7 @@ namespace OnlineSoftwareService.core
         /// </returns>
         public static async System.Threading.Tasks.Task<Tuple<UpdateInfo, string, int>> getUpdate(string key, string culture)
         {
-            HttpClient httpClient = new()
+            using HttpClient httpClient = new()
             {
                 BaseAddress = new Uri(ServiceUrl + culture + @"/v1.0/")
             };
@@ -115,7 +115,7 @@ namespace OnlineSoftwareService.core
             var content = new ByteArrayContent(System.Text.Encoding.UTF8.GetBytes(jsonstring));
             content.Headers.ContentType = new System.Net.Http.Headers.MediaTypeHeaderValue("application/json");
 
-            HttpResponseMessage response = await httpClient.PostAsync(@"update", content);
+            using HttpResponseMessage response = await httpClient.PostAsync(@"update", content);
 
             // These stay empty and zero unless the service reports a counted error.
             var ErrorMessage = string.Empty;
@@ -137,7 +137,7 @@ namespace OnlineSoftwareService.core
                     ErrorCode = jsonResponse.errorCode;
                 }
                 else
-                if (jsonResponse.model != null)
+                if (jsonResponse.model != null && jsonResponse.model.Count > 0 && jsonResponse.model[0]?.infos != null)
                 {
                     // Only the first model entry is searched.
                     var updateinfos = jsonResponse.model[0].infos;
