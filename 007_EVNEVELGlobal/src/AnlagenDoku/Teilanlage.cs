@@ -629,13 +629,14 @@ namespace EVNEVELGlobal.AnlagenDoku
 
 
         /// <summary>
-        /// MemberwiseClone copies each field, so the copy shares the Bild array, the Anlage object
-        /// and the PropertyChanged subscribers with the original. Changing Volumen on the copy
-        /// therefore calls calcVolumen on the same Anlage instance.
+        /// MemberwiseClone copies each field, so the copy shares the Bild array and the Anlage
+        /// object with the original; its PropertyChanged subscribers are cleared. Changing Volumen
+        /// on the copy therefore calls calcVolumen on the same Anlage instance.
         /// </summary>
         public Teilanlage DeepCopy()
         {
             var other = (Teilanlage)this.MemberwiseClone();
+            other.PropertyChanged = null;
 
             return other;
         }
