@@ -513,7 +513,7 @@ namespace welneNia.GHS
                         Description_de = "Kategorie 3",
                         Description_en = "Category 3",
 
-                        Pictogram = "GHS03",
+                        Pictogram = "GHS02",
                         SignalWord_de = "Achtung",
                         SignalWord_en = "Warning",
                         HPhrases = new List<HPhrase>(){
@@ -884,7 +884,7 @@ namespace welneNia.GHS
                         Description_de = "Kategorie 3",
                         Description_en = "Category 3",
 
-                        Pictogram = "GHS03",
+                        Pictogram = "GHS02",
                         SignalWord_de = "Achtung",
                         SignalWord_en = "Warning",
                         HPhrases = new List<HPhrase>(){
@@ -928,7 +928,7 @@ namespace welneNia.GHS
                             Description_de = "Kategorie 3",
                             Description_en = "Category 3",
 
-                        Pictogram = "GHS03",
+                        Pictogram = "GHS02",
                         SignalWord_de = "Achtung",
                         SignalWord_en = "Warning",
                         HPhrases = new List<HPhrase>(){
@@ -1166,7 +1166,7 @@ namespace welneNia.GHS
                         Description_de = "Kategorie 3",
                         Description_en = "Category 3",
 
-                        Pictogram = "GHS03",
+                        Pictogram = "GHS02",
                         SignalWord_de = "Achtung",
                         SignalWord_en = "Warning",
                         HPhrases = new List<HPhrase>(){
@@ -1344,7 +1344,7 @@ namespace welneNia.GHS
                         Description_de = "Kategorie 3",
                         Description_en = "Category 3",
 
-                        Pictogram = "GHS03",
+                        Pictogram = "GHS02",
                         SignalWord_de = "Achtung",
                         SignalWord_en = "Warning",
                         HPhrases = new List<HPhrase>(){
