@@ -46,6 +46,16 @@ namespace EVNEVELGlobal.Tests
             Assert.Equal(1, m.WGK);
         }
 
+        [Fact]
+        public void SingleMedium_RTickedInHMode_CountsAfterSwitchToR()
+        {
+            var m = new SingleMedium();
+            m.fillTheLists();
+            m.RList.First(r => r.RPhraseName == "52/53").Selected = true;
+            m.UseR = true;
+            Assert.Equal(1, m.WGK);
+        }
+
         // the page shows the points (EVNEVELFromH/R) next to the WGK
         [Fact]
         public void SingleMedium_TickedEntry_AnnouncesItsPoints()
