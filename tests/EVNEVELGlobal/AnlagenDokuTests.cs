@@ -28,6 +28,16 @@ namespace EVNEVELGlobal.Tests
         }
 
         [Fact]
+        public void Anlage_Copy_DoesNotNotifyOriginalsListeners()
+        {
+            var a = new Anlage { Bezeichnung = "Tanklager" };
+            var heard = new List<string>();
+            a.PropertyChanged += (s, e) => heard.Add(e.PropertyName);
+            a.DeepCopy().Bezeichnung = "Tanklager (Kopie)";
+            Assert.Empty(heard);
+        }
+
+        [Fact]
         public void Entities_WrittenAndReadBack_InSQLiteFile()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
