@@ -27,5 +27,19 @@ namespace welneNia.Tests
         {
             Assert.Equal(dangerous, new FluidClassificationBetrSichV().checkIfDangerous(code, isRLT, rltIndex));
         }
+
+        [Fact]
+        public void FluidClassificationItem_GathersPhrasesAfterSubItemWithoutPhrases()
+        {
+            var item = new FluidClassificationItem
+            {
+                SubItems = new List<FluidClassificationSubItem>
+                {
+                    new FluidClassificationSubItem(),
+                    new FluidClassificationSubItem { HPhrases = new List<HPhrase> { new HPhrase { Code = "H226" } } }
+                }
+            };
+            Assert.Equal("H226", Assert.Single(item.HPhrases).Code);
+        }
     }
 }
