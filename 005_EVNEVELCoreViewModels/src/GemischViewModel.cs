@@ -268,8 +268,8 @@ public partial class GemischViewModel : BaseViewModel, INavigationAware
             {
 
                 // JSON is tried first and XML second; if both fail, the current project is kept
-                // but is still stamped with the new file name.
-                Project = JsonConvert.DeserializeObject<GemischProject>(content);
+                // and FileName is cleared.
+                Project = JsonConvert.DeserializeObject<GemischProject>(content) ?? throw new JsonSerializationException("Empty project file");
             }
             catch
             {
@@ -278,7 +278,11 @@ public partial class GemischViewModel : BaseViewModel, INavigationAware
                     Project = XmlUtils.DeserializeFromXmlString<GemischProject>(content);
 
                 }
-                catch { }
+                catch
+                {
+                    FileName = "";
+                    return;
+                }
             }
             Project.FileName = FileName;
 
@@ -423,7 +427,7 @@ public partial class GemischViewModel : BaseViewModel, INavigationAware
 
     /// <summary>
     /// Runs only when the value actually changes. The file is read before the name goes into the
-    /// recent list, so a name enters the list even if reading the file fails.
+    /// recent list, so a name whose file cannot be read is cleared and does not enter the list.
     /// </summary>
     partial void OnFileNameChanged(string? value)
     {
@@ -434,7 +438,7 @@ public partial class GemischViewModel : BaseViewModel, INavigationAware
         }
         if (!RecentFilesUpdating)
         {
-            if (!string.IsNullOrEmpty(value))
+            if (!string.IsNullOrEmpty(value) && FileName == value)
             {   
                 //Save in recent 
                 MRUFiles.addMRUItem(value);
