@@ -93,6 +93,18 @@ namespace EVNEVEL.Core.Tests
         }
 
         [Fact]
+        public void Stufen_EmptyFileOpened_KeepsTheProject()
+        {
+            using var core = new Core();
+            var vm = core.Get<StufenViewModel>();
+            vm.Project.AmountWGK2 = 50;
+            core.Dialog.OpenPath = core.File("leer.whgpp");
+            System.IO.File.WriteAllText(core.Dialog.OpenPath, "");
+            vm.LoadCommand.Execute(null);
+            Assert.Equal(50, vm.Project.AmountWGK2);
+        }
+
+        [Fact]
         public void R1_LeakOutflowOverReactionTime()
         {
             using var core = new Core();
