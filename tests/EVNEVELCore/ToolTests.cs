@@ -158,6 +158,20 @@ namespace EVNEVEL.Core.Tests
             Assert.Equal((1800, 2.0, 1.0, 6.0), (loaded.Project.tA, loaded.Project.V, loaded.Project.R1, loaded.Project.R1AbP));
         }
 
+        // a file that is no project leaves the shown project, its name and the recent files as they were
+        [Fact]
+        public void R1_UnreadableFileOpened_NeitherNamedNorRecent()
+        {
+            using var core = new Core();
+            var vm = core.Get<R1ViewModel>();
+            core.Dialog.OpenPath = core.File("notiz.whgr1");
+            System.IO.File.WriteAllText(core.Dialog.OpenPath, "Notiz");
+            vm.LoadCommand.Execute(null);
+            Assert.NotEqual(core.Dialog.OpenPath, vm.Project.FileName);
+            Assert.NotEqual(core.Dialog.OpenPath, vm.FileName);
+            Assert.Null(vm.RecentFiles);
+        }
+
         // the tab shown is the one Print reports (R1Type), also for a restored or reset project
         [Fact]
         public void R1_ReplacedProject_ShowsItsOwnTab()
