@@ -1139,12 +1139,14 @@ namespace ALRILINGlobal
 		#region methods
 
         /// <summary>
-        /// MemberwiseClone is shallow. The copy shares the same Material object and starts with the
-        /// same PropertyChanged subscribers.
+        /// MemberwiseClone is shallow. The copy shares the same Material object and starts with no
+        /// PropertyChanged subscribers.
         /// </summary>
         public ALRILINMaterialProperty DeepCopy()
         {
-            return (ALRILINMaterialProperty)this.MemberwiseClone();
+            ALRILINMaterialProperty copy = (ALRILINMaterialProperty)this.MemberwiseClone();
+            copy.PropertyChanged = null;
+            return copy;
         }
 
 
