@@ -262,11 +262,14 @@ namespace ALRILINGlobal
 		#region methods
 
         /// <summary>
-        /// Shallow copy: the copy shares the Material object and the PropertyChanged subscribers.
+        /// Shallow copy: the copy shares the Material object and starts with no PropertyChanged
+        /// subscribers.
         /// </summary>
         public ALRILINRp02 DeepCopy()
         {
-            return (ALRILINRp02)this.MemberwiseClone();
+            ALRILINRp02 copy = (ALRILINRp02)this.MemberwiseClone();
+            copy.PropertyChanged = null;
+            return copy;
         }
 
         #endregion
