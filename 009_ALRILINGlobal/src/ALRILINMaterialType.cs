@@ -159,12 +159,14 @@ namespace ALRILINGlobal
         #region methods
 
         /// <summary>
-        /// Shallow copy: the copy shares its strings and the PropertyChanged subscribers with the
-        /// original.
+        /// Shallow copy: the copy shares its strings with the original and starts with no
+        /// PropertyChanged subscribers.
         /// </summary>
         public ALRILINMaterialType DeepCopy()
         {
-            return (ALRILINMaterialType)this.MemberwiseClone();
+            ALRILINMaterialType copy = (ALRILINMaterialType)this.MemberwiseClone();
+            copy.PropertyChanged = null;
+            return copy;
         }
 
 
