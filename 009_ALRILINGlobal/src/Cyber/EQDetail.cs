@@ -220,7 +220,10 @@ namespace ALRILINGlobal.Cyber {
         public EQDetail DeepCopy() {
             // MemberwiseClone creates a new object with the same field values. All data fields are
             // strings or bools, so assigning a property on the copy never changes the original.
-            return (EQDetail)this.MemberwiseClone();
+            // The copy starts with no PropertyChanged subscribers.
+            EQDetail copy = (EQDetail)this.MemberwiseClone();
+            copy.PropertyChanged = null;
+            return copy;
         }
 
         /// <summary>
