@@ -68,6 +68,8 @@ namespace ALRILINGlobal.Equipment
                 if (bildID == value) return;
                 bildID = value;
                 OnPropertyChanged("BildID");
+                OnPropertyChanged("ImageName");
+                OnPropertyChanged("ImageSource");
             }
         }
         public String Gefahrenursache
