@@ -35,7 +35,7 @@ namespace ALRILINGlobal
 
         /// <summary>
         /// Initializers such as 200, 100, 100 and 10 apply only to new instances. resetData sets
-        /// td, pS and t to 0 instead of these values.
+        /// td, pd, pS and t to 0 instead of these values.
         /// </summary>
         private float td = 200;
 
@@ -228,15 +228,16 @@ namespace ALRILINGlobal
         }
 
         /// <summary>
-        /// Writes the fields directly, bypassing the PT getter. Zeroes td, pS and t where the
-        /// initializers used 200, 100 and 10. Restores fp1, fp2, s, factorc, testingGroup,
-        /// materialGroup and materialSubGroup to their initializer values. Leaves pd unchanged.
+        /// Writes the fields directly, bypassing the PT getter. Zeroes td, pd, pS and t where the
+        /// initializers used 200, 100, 100 and 10. Restores fp1, fp2, s, factorc, testingGroup,
+        /// materialGroup and materialSubGroup to their initializer values.
         /// </summary>
         public void resetData()
         {
             projectName = "";
             projectDesc = "";
             td = 0;
+            pd = 0;
             pS = 0;
             fp1 = 1.43f;
             fp2 = 1.25f;
