@@ -82,5 +82,12 @@ namespace ALRILINGlobal.Tests
             Assert.Equal(3, Calculation.get_Kategorie(1, 15, 2, 0, 30, true, ref isException));
             Assert.True(isException);
         }
+
+        [Fact]
+        public void Chart10_RecurringInspectionFollowsPSV()
+        {
+            // simple pressure vessel, 0.6 bar x 12000 L: PSV 7200 is within the 10000 limit
+            Assert.Equal("ZÜS", Calculation.get_P_WP(10, 0, 0.6, 7200, false, false, 12000));
+        }
     }
 }
