@@ -25,5 +25,15 @@ namespace ALRILINGlobal.Tests
             Assert.Equal(2, mat.MaterialRp02sForWallThickness.Count);
             Assert.Equal(26, AlrilinGlobal.DBUtil.getA20(mat, 10, ""));
         }
+
+        [Fact]
+        public void Curves_OfAMaterialWithoutType_AreRead()
+        {
+            var mat = new ALRILINMaterial();
+            mat.MaterialRp02s.Add(new ALRILINRp02 { tmin = 0, tmax = 16, Temp = 100, Rp02Value = 205, RmValue = 340 });
+
+            Assert.Single(mat.MaterialRp02sForWallThickness);
+            Assert.Empty(mat.MaterialRmForWallThickness);
+        }
     }
 }
