@@ -35,5 +35,12 @@ namespace ALRILINGlobal.Tests
             Assert.Single(mat.MaterialRp02sForWallThickness);
             Assert.Empty(mat.MaterialRmForWallThickness);
         }
+
+        [Fact]
+        public void MatType_KnowsChromiumSteel()
+        {
+            var mat = new ALRILINMaterial { MaterialType = "2c2ff050-0169-4d97-aa1b-37d67286e107" };
+            Assert.Equal(3, mat.MatType);
+        }
     }
 }
