@@ -42,5 +42,19 @@ namespace ALRILINGlobal.Tests
             var mat = new ALRILINMaterial { MaterialType = "2c2ff050-0169-4d97-aa1b-37d67286e107" };
             Assert.Equal(3, mat.MatType);
         }
+
+        [Fact]
+        public void IsAD2000_RecalculatesRpTS()
+        {
+            var mat = new ALRILINMaterial { MaterialType = "non-austenitic" };
+            mat.MaterialRp02s.Add(new ALRILINRp02 { tmin = 0, tmax = 16, Temp = 100, Rp02Value = 205, RmValue = 340 });
+            mat.MaterialRp02s.Add(new ALRILINRp02 { tmin = 0, tmax = 16, Temp = 200, Rp02Value = 175, RmValue = 320 });
+            mat.TempValue = 110;
+            Assert.Equal(202, mat.RpTS, 6);
+
+            // AD 2000 evaluates 100 to 120 °C as 100 °C
+            mat.IsAD2000 = true;
+            Assert.Equal(205, mat.RpTS, 6);
+        }
     }
 }
