@@ -56,5 +56,16 @@ namespace ALRILINGlobal.Tests
             mat.IsAD2000 = true;
             Assert.Equal(205, mat.RpTS, 6);
         }
+
+        [Fact]
+        public void DeepCopy_StartsWithoutSubscribers()
+        {
+            var form = new ALRILINMaterialForm();
+            int raised = 0;
+            form.PropertyChanged += (s, e) => raised++;
+
+            form.DeepCopy().MaterialFormName = "Blech";
+            Assert.Equal(0, raised);
+        }
     }
 }
