@@ -13,10 +13,13 @@ namespace EVNEVEL.Views
 	{
 		public AbscheiderCalcViewModel ViewModel { get; set; }
 
+		private Window parentWindow;
+
 		public AbscheiderCalcView( AbscheiderCalcViewModel viewModel )
 		{
 			InitializeComponent();
 			this.Loaded += new RoutedEventHandler( UserControl1_Loaded );
+			this.Unloaded += new RoutedEventHandler( UserControl1_Unloaded );
 			ViewModel = viewModel;
 			DataContext = ViewModel;
 		}
@@ -24,7 +27,18 @@ namespace EVNEVEL.Views
 		void UserControl1_Loaded( object sender, RoutedEventArgs e )
 		{
 			//This how you get the parent of a user control
-			Window.GetWindow( this ).Closing += new CancelEventHandler( window_Closing );
+			parentWindow = Window.GetWindow( this );
+			parentWindow.Closing -= window_Closing;
+			parentWindow.Closing += new CancelEventHandler( window_Closing );
+		}
+
+		void UserControl1_Unloaded( object sender, RoutedEventArgs e )
+		{
+			if ( parentWindow != null )
+			{
+				parentWindow.Closing -= window_Closing;
+				parentWindow = null;
+			}
 		}
 
 		void window_Closing( object sender, CancelEventArgs e )
