@@ -47,7 +47,8 @@ public partial class WGKDropDown : UserControl
         set { SetValue(TextImageSourceProperty, value); }
     }
 
-    public static readonly DependencyProperty TextImageSourceProperty = DependencyProperty.Register("TextImageSource", typeof(System.Windows.Media.ImageSource), typeof(WGKDropDown));
+    public static readonly DependencyProperty TextImageSourceProperty = DependencyProperty.Register("TextImageSource", typeof(System.Windows.Media.ImageSource), typeof(WGKDropDown),
+        new PropertyMetadata(null, (d, e) => ((WGKDropDown)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Hidden : System.Windows.Visibility.Visible));
 
     /// <summary>
     /// Stored as an int; 0, the starting value, is the number WGKDisplay.WGKInt renders as "-".
@@ -70,7 +71,8 @@ public partial class WGKDropDown : UserControl
         TheWGK = 0;
         // As in SelectWGK, a Label set in markup is applied after this and overrides it.
         Label = "Wassergefährdungsklasse WGK";
-        // As in SelectWGK, this visibility is set only here, at construction.
+        // As in SelectWGK, this sets the initial visibility; TextImageSource's change callback
+        // updates it later.
         if (TextImageSource == null) { LabelImage.Visibility = System.Windows.Visibility.Hidden; }
 
     }
