@@ -93,6 +93,18 @@ namespace EVNEVEL.Core.Tests
         }
 
         [Fact]
+        public void Stufen_EmptyFileOpened_KeepsTheProject()
+        {
+            using var core = new Core();
+            var vm = core.Get<StufenViewModel>();
+            vm.Project.AmountWGK2 = 50;
+            core.Dialog.OpenPath = core.File("leer.whgpp");
+            System.IO.File.WriteAllText(core.Dialog.OpenPath, "");
+            vm.LoadCommand.Execute(null);
+            Assert.Equal(50, vm.Project.AmountWGK2);
+        }
+
+        [Fact]
         public void R1_LeakOutflowOverReactionTime()
         {
             using var core = new Core();
@@ -144,6 +156,20 @@ namespace EVNEVEL.Core.Tests
             loaded.LoadCommand.Execute(null);
             Assert.False(loaded.Project.CalctA || loaded.Project.CalcV);
             Assert.Equal((1800, 2.0, 1.0, 6.0), (loaded.Project.tA, loaded.Project.V, loaded.Project.R1, loaded.Project.R1AbP));
+        }
+
+        // a file that is no project leaves the shown project, its name and the recent files as they were
+        [Fact]
+        public void R1_UnreadableFileOpened_NeitherNamedNorRecent()
+        {
+            using var core = new Core();
+            var vm = core.Get<R1ViewModel>();
+            core.Dialog.OpenPath = core.File("notiz.whgr1");
+            System.IO.File.WriteAllText(core.Dialog.OpenPath, "Notiz");
+            vm.LoadCommand.Execute(null);
+            Assert.NotEqual(core.Dialog.OpenPath, vm.Project.FileName);
+            Assert.NotEqual(core.Dialog.OpenPath, vm.FileName);
+            Assert.Null(vm.RecentFiles);
         }
 
         // the tab shown is the one Print reports (R1Type), also for a restored or reset project
