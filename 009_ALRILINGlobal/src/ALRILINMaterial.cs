@@ -8,7 +8,7 @@
  * Is13445 runs calcValues, which fills the cached AValue, Re20Value, Rm20Value, RpTS and RmTS in
  * that order, and then re-announces the two curve properties. getStreckgrenze and getZugfestigkeit
  * pick a pair of table points around the temperature and interpolate linearly through
- * getIntolatedValue, with early returns and special anchor points that depend on IsAD2000, Is13445
+ * getInterpolatedValue, with early returns and special anchor points that depend on IsAD2000, Is13445
  * and whether MaterialType equals GuidAustenit.
  */
 using ALRILINGlobal;
@@ -1444,7 +1444,7 @@ namespace ALRILINGlobal
             if (temp < 50 & !isAD2000 && !is13445) //ALRILIN, EN, AApV'87
             {
                 tleft = 20; tright = 50; xleft = getStreckgrenze20(wanddicke); xright = getStreckgrenze(wanddicke, 50, false, is13445);
-                return getIntolatedValue(tleft, tright, xleft, xright, temp);
+                return getInterpolatedValue(tleft, tright, xleft, xright, temp);
             }
             // With Is13445 set and GuidAustenit's type, the same 20-to-50 interpolation applies.
             // The recursive call passes both flags false, so it goes straight to the table.
@@ -1455,7 +1455,7 @@ namespace ALRILINGlobal
                     if (isAustenit)
                     {
                         tleft = 20; tright = 50; xleft = getStreckgrenze20(wanddicke); xright = getStreckgrenze(wanddicke, 50, false, false);
-                        return getIntolatedValue(tleft, tright, xleft, xright, temp);
+                        return getInterpolatedValue(tleft, tright, xleft, xright, temp);
                     }
                 }
             }
@@ -1467,7 +1467,7 @@ namespace ALRILINGlobal
                 if (is13445) //13445
                 {
                     tleft = 20; tright = 100; xleft = getStreckgrenze20(wanddicke); xright = getStreckgrenze(wanddicke, 100, false, is13445);
-                    return getIntolatedValue(tleft, tright, xleft, xright, temp);
+                    return getInterpolatedValue(tleft, tright, xleft, xright, temp);
                 }
             }
             SortedList<double, double> tempVals = new SortedList<double, double>();
@@ -1527,7 +1527,7 @@ namespace ALRILINGlobal
                     tright = tempVals.Keys[i + 1];
                     xleft = tempVals.Values[i];
                     xright = tempVals.Values[i + 1];
-                    erg = getIntolatedValue(tleft, tright, xleft, xright, temp);
+                    erg = getInterpolatedValue(tleft, tright, xleft, xright, temp);
                 }
             }
             else
@@ -1560,7 +1560,7 @@ namespace ALRILINGlobal
                 {
                     tright = tempVals.Keys[0];
                     xright = tempVals.Values[0];
-                    erg = getIntolatedValue(tleft, tright, xleft, xright, temp);
+                    erg = getInterpolatedValue(tleft, tright, xleft, xright, temp);
                 }
                 else
                 {
@@ -1603,7 +1603,7 @@ namespace ALRILINGlobal
                     // The recursive call at 50 goes to the table lookup. If it finds no usable
                     // pair it yields 0, and that 0 becomes the right-hand anchor.
                     xright = getZugfestigkeit(wanddicke, 50, false);
-                    return getIntolatedValue(tleft, tright, xleft, xright, temp);
+                    return getInterpolatedValue(tleft, tright, xleft, xright, temp);
                 }
                 bool isAustenit = false;
                 if (this.MaterialType != null)
@@ -1658,7 +1658,7 @@ namespace ALRILINGlobal
                     tright = tempVals.Keys[i + 1];
                     xleft = tempVals.Values[i];
                     xright = tempVals.Values[i + 1];
-                    erg = getIntolatedValue(tleft, tright, xleft, xright, temp);
+                    erg = getInterpolatedValue(tleft, tright, xleft, xright, temp);
                 }
             }
             catch (Exception)
@@ -1673,10 +1673,10 @@ namespace ALRILINGlobal
         /// temp 170 gives 180 + (−10/50)·20 = 176. Equal temperatures divide by zero, which for
         /// doubles gives infinity or NaN instead of throwing.
         /// </summary>
-        private static double getIntolatedValue(double leftTemp, double rightTemp, double leftValue, double rightValue, double temp)
+        private static double getInterpolatedValue(double leftTemp, double rightTemp, double leftValue, double rightValue, double temp)
         {
-            double mittelwert = rightTemp - leftTemp;
-            double yvalue = ((rightValue - leftValue) / mittelwert) * (temp - leftTemp);
+            double tempDiff = rightTemp - leftTemp;
+            double yvalue = ((rightValue - leftValue) / tempDiff) * (temp - leftTemp);
             return leftValue + yvalue;
         }
 
