@@ -67,7 +67,7 @@ namespace EVNEVELGlobal.Model
         private bool nichtAufschwimmen = true;
         private EVNEVELGlobal.Enums.WGK theWgk;
         TrulyObservableCollection<GemischStoff> stoffe = new TrulyObservableCollection<GemischStoff>();
-        private bool _Bedinging22 = false;
+        private bool _Bedingung22 = false;
         GemischStoff selectedStoff = null;
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace EVNEVELGlobal.Model
         /// Moves the selection to the first component only when some component is already selected
         /// and the list is not empty; with no current selection, SelectedStoff stays null.
         /// </summary>
-        public void slectFirst()
+        public void selectFirst()
         {
             if (SelectedStoff != null && stoffe.Count>0)
                 SelectedStoff = stoffe[0];
@@ -420,8 +420,8 @@ namespace EVNEVELGlobal.Model
         /// </summary>
         public bool Bedingung22
         {
-            get { return _Bedinging22; }
-            set {  _Bedinging22 = value;
+            get { return _Bedingung22; }
+            set {  _Bedingung22 = value;
                 OnPropertyChanged("Bedingung22"); 
                 getWGK(); }
         }
@@ -636,9 +636,9 @@ namespace EVNEVELGlobal.Model
                 {
                     if (stoff.TheWGK == 3)
                     {
-                        var test = (100.0 / this.summe) * stoff.Menge;
+                        var rawShare = (100.0 / this.summe) * stoff.Menge;
 
-                        if (test >= 0.2)
+                        if (rawShare >= 0.2)
                         {
                             TheWGK = EVNEVELGlobal.Enums.WGK.WGK2;
                             return;
