@@ -584,14 +584,14 @@ namespace EVNEVELGlobal.Model
             }
         }
 
-        private string hoaleszenzDimension = "cm";
+        private string koaleszenzDimension = "cm";
         public string KoaleszenzDimension
         {
-            get { return hoaleszenzDimension; }
+            get { return koaleszenzDimension; }
             set { 
-                if (hoaleszenzDimension == value) 
+                if (koaleszenzDimension == value) 
                     return;
-                hoaleszenzDimension = value;
+                koaleszenzDimension = value;
                 OnPropertyChanged();
             }
         }
