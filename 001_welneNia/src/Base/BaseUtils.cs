@@ -245,18 +245,18 @@ namespace welneNia.Base
             set { companyName = value; }
         }
 
-        internal string companynName2 = "";
+        internal string companyName2 = "";
         [System.Runtime.Serialization.DataMember()]
         public string CompanyName2
         {
-            get { return companynName2; }
-            set { companynName2 = value; }
+            get { return companyName2; }
+            set { companyName2 = value; }
         }
 
         /// <summary>
         /// Always inserts the break, so an empty second name line leaves a trailing break.
         /// </summary>
-        public string CompanyNameOI { get { return this.companyName + PageBreak + this.companynName2; } }
+        public string CompanyNameOI { get { return this.companyName + PageBreak + this.companyName2; } }
         /// <summary>
         /// Uses the current GlobalAppData.Lang, unlike CompanyNameComplete and its siblings, which
         /// each pass a fixed language.
@@ -331,8 +331,8 @@ namespace welneNia.Base
 
             // The second name line is skipped only when it is exactly empty; the street and
             // zip/city lines are always added, even when their fields are empty.
-            if (companynName2 != "")
-            {   s = s + System.Environment.NewLine + companynName2; }
+            if (companyName2 != "")
+            {   s = s + System.Environment.NewLine + companyName2; }
             s = s + System.Environment.NewLine + this.address;
             s = s + System.Environment.NewLine + this.zip + " " + this.city;
 
