@@ -285,12 +285,12 @@ public class BetrSichVNewList : List<NewInSoftware>
         // BetrSichVExpert window; local time is read once here.
         welneNia.Survey.SurveyData surveyData = new();
         DateTime dt = DateTime.Now;
-        DateTime dtatrue = surveyData.GetSurveyStart(SoftwareEnum.BetrSichVExpert);
+        DateTime dtstart = surveyData.GetSurveyStart(SoftwareEnum.BetrSichVExpert);
         DateTime dtstop = surveyData.GetSurveyEnd(SoftwareEnum.BetrSichVExpert);
 
         // Start and end are inclusive bounds. Outside them no survey feature is created, and the
         // entry keeps its two features.
-        if (dt >= dtatrue && dt <= dtstop)
+        if (dt >= dtstart && dt <= dtstop)
         {
             // Start and end are fetched again for the titles and formatted with ToShortDateString
             // in the current culture, so the English title reads "Online survey (start-end)" in

@@ -180,14 +180,14 @@ public class EVNEVELNewList : List<NewInSoftware>
         // created before the survey starts keeps no survey entry, even after the survey opens.
         welneNia.Survey.SurveyData surveyData = new();
         DateTime dt = DateTime.Now;
-        DateTime dtatrue = surveyData.GetSurveyStart(SoftwareEnum.EVNEVELKnowHow);
+        DateTime dtstart = surveyData.GetSurveyStart(SoftwareEnum.EVNEVELKnowHow);
         DateTime dtstop = surveyData.GetSurveyEnd(SoftwareEnum.EVNEVELKnowHow);
 
         // Both bounds are inclusive: a time equal to the start or to the end still shows the
         // survey.
-        if (dt >= dtatrue && dt <= dtstop)
+        if (dt >= dtstart && dt <= dtstop)
         {
-            // The titles fetch start and end again, rather than reusing dtatrue and dtstop. They
+            // The titles fetch start and end again, rather than reusing dtstart and dtstop. They
             // format the dates with ToShortDateString in the current culture and join them with a
             // hyphen inside parentheses. The descriptions take the survey header for each
             // language.
