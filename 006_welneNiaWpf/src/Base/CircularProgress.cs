@@ -126,10 +126,10 @@ namespace welneNia.Wpf.Base
                     h / 2 * Math.Sin(angleBeta * Math.PI / 180);
 
                 // Create stream geometry.
-                StreamGeometry duger = new StreamGeometry();
+                StreamGeometry geometry = new StreamGeometry();
 
                 // Open the stream.
-                using (StreamGeometryContext cxt = duger.Open())
+                using (StreamGeometryContext cxt = geometry.Open())
                 {
                     // Start drawing.
                     cxt.BeginFigure(
@@ -153,7 +153,7 @@ namespace welneNia.Wpf.Base
 
                 }
 
-                return duger;
+                return geometry;
             }
         }
     }
