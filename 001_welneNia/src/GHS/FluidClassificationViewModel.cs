@@ -28,9 +28,9 @@ namespace welneNia.GHS
         /// Computed on every get: in RLT mode German returns RemarkRLT and any other language
         /// returns Remark, while outside RLT mode Remark is returned for every language.
         /// </summary>
-        public string RemarkText { get => buidRemark(); }
+        public string RemarkText { get => buildRemark(); }
 
-        private string buidRemark()
+        private string buildRemark()
         {
             string s = "";
             if (forRLT)
@@ -59,9 +59,9 @@ namespace welneNia.GHS
         /// German gives "3.1) - Text"; in RLT mode German returns DescriptionRLT_de alone, without
         /// the number prefix, while English always uses the numbered Description_en form.
         /// </summary>
-        public string Description { get => buidDescription(); }
+        public string Description { get => buildDescription(); }
 
-        private string buidDescription()
+        private string buildDescription()
         {
             string s = "";
             if (forRLT)
