@@ -1,9 +1,9 @@
 /*
  * Supplies a fixed catalogue of five training slide sets. Constructing UnterweisungList fills
- * Unterweisungen through builList with hard-coded UnterweisungsItem entries in display order. Each
+ * Unterweisungen through buildList with hard-coded UnterweisungsItem entries in display order. Each
  * entry carries a title, description, version text, date text, relative paths to a slide PDF, a
  * handout PDF and a preview image, and active and selected flags. Nothing is loaded from storage,
- * so changing the catalogue means editing builList.
+ * so changing the catalogue means editing buildList.
  */
 using System;
 using System.Collections.Generic;
@@ -15,13 +15,13 @@ namespace EVNEVELGlobal.Model {
         /// </summary>
         public List<UnterweisungsItem> Unterweisungen { get; set; }
         public UnterweisungList() {
-            builList();
+            buildList();
         }
         /// <summary>
         /// Assigns a new list before adding, so it always yields exactly these five entries in this
         /// order.
         /// </summary>
-        private void builList() {
+        private void buildList() {
             Unterweisungen = new List<UnterweisungsItem>();
             // Datum is plain text that is never parsed, so entries can use differing forms. Only
             // this entry starts with isSelected true.
