@@ -4,7 +4,7 @@
  * fixed order: services first, German culture, settings migration and data paths in loadSetting,
  * the licence check in checkLogin, and finally the report script policy. The helpers under
  * "Settings File" work on one per-user config path, and they pass state through the configPath24
- * and configPath25 fields, which LoadOldFramworkSettings must fill before GetOldDirectory and
+ * and configPath25 fields, which LoadOldFrameworkSettings must fill before GetOldDirectory and
  * OldUserConfigFileName read them. OnStartup then applies the theme before the StartupUri window
  * is shown.
  */
@@ -375,7 +375,7 @@ namespace EVNEVEL
         /// them, since the caller saves. When no old directory or file is found, it calls
         /// setNoMessage instead so that no upgrade prompt appears.
         /// </summary>
-        private void LoadOldFramworkSettings(EVNEVEL.Properties.Settings settings)
+        private void LoadOldFrameworkSettings(EVNEVEL.Properties.Settings settings)
         {
             string appConfigurationFile = AppConfigurationFile;
             string basePath = GetBasePath(appConfigurationFile);
@@ -496,7 +496,7 @@ namespace EVNEVEL
                 {
                     try
                     {
-                        LoadOldFramworkSettings(settings);
+                        LoadOldFrameworkSettings(settings);
                         settings.Save();
                         // Refreshes the global licence number, since the constructor copied it
                         // before migration.
