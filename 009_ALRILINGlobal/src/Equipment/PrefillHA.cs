@@ -542,7 +542,7 @@ namespace ALRILINGlobal.Equipment
         /// with three criteria to the collection it is given. It returns nothing and changes col,
         /// so col must not be null. Calling it twice adds two separate hazards with equal content.
         /// </summary>
-        private static void addCyberDAngersBG(string lang, welneNia.Base.TrulyObservableCollection<Hazard> col)
+        private static void addCyberDangersBG(string lang, welneNia.Base.TrulyObservableCollection<Hazard> col)
         {
             // Sortierung 18 places it right after blow-off (17), the last assembly hazard from
             // fill_Hazards.
@@ -1997,7 +1997,7 @@ namespace ALRILINGlobal.Equipment
         /// the Name reads as its continuation. col must not be null, and repeated calls add
         /// duplicates.
         /// </summary>
-        private static void addMeassureCyberBG(string lang, welneNia.Base.TrulyObservableCollection<ProtectionMeasure> col)
+        private static void addMeasureCyberBG(string lang, welneNia.Base.TrulyObservableCollection<ProtectionMeasure> col)
         {
             // Sortierung 108 follows the assembly explosion measure (107) and equals the
             // Sortierung of the release-of-medium detail, which belongs to a different list.
@@ -2172,7 +2172,7 @@ namespace ALRILINGlobal.Equipment
         /// the interlock measure (6) and the catch-all (20). A null col throws at the first Add,
         /// after the first measure is already built, and repeated calls add duplicates.
         /// </summary>
-        private static void addMeassureCyber(string lang, welneNia.Base.TrulyObservableCollection<ProtectionMeasure> col)
+        private static void addMeasureCyber(string lang, welneNia.Base.TrulyObservableCollection<ProtectionMeasure> col)
         {
             // Control and monitoring systems measure, Sortierung 9, with five details.
             var ProtectionMeasures_21 = new ProtectionMeasure()
