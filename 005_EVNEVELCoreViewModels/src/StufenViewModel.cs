@@ -125,8 +125,8 @@ public partial class StufenViewModel : BaseViewModel, INavigationAware
         }
         else
         {
-            if (EVNEVEL.Core.Const.GlobalAppData.PruefpfichtProjectCache != null)
-                Project = EVNEVEL.Core.Const.GlobalAppData.PruefpfichtProjectCache;
+            if (EVNEVEL.Core.Const.GlobalAppData.PruefpflichtProjectCache != null)
+                Project = EVNEVEL.Core.Const.GlobalAppData.PruefpflichtProjectCache;
         }
 
         // MRU import
@@ -172,7 +172,7 @@ public partial class StufenViewModel : BaseViewModel, INavigationAware
             }
         }
         else
-            EVNEVEL.Core.Const.GlobalAppData.PruefpfichtProjectCache = Project;
+            EVNEVEL.Core.Const.GlobalAppData.PruefpflichtProjectCache = Project;
 
 
         _settings.AddOrUpdateValue(PPsettingValue, JsonConvert.SerializeObject(MRUFiles));

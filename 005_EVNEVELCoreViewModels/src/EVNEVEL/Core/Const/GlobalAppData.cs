@@ -38,7 +38,7 @@ namespace EVNEVEL.Core.Const
         public static AbscheiderProject AbscheiderProjectCache { get; set; }
         public static AbscheiderProject TagebuchProjectCache { get; set; }
         public static GemischProject GemischProjectCache { get; set; }
-        public static PuefpflichtProject PruefpfichtProjectCache { get; set; }
+        public static PuefpflichtProject PruefpflichtProjectCache { get; set; }
         public static R1Project R1ProjectCache { get; set; }
         public static MediumProject StoffeProjectCache { get; set; }
 
