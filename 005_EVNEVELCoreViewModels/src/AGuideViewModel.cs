@@ -100,7 +100,7 @@ public partial class AGuideViewModel : BaseViewModel, INavigationAware {
             // fails, the key is deleted, and the next PreLoadTopic then keeps its current topic.
             if (!string.IsNullOrEmpty(TopicUrl)){
                 try{
-                    _settings.AddOrUpdateValue(settingValue, (object)TopicUrl);
+                    _settings.AddOrUpdateValue(settingValue, TopicUrl);
                 }
                 catch{
                     _settings.DeleteValue(settingValue);

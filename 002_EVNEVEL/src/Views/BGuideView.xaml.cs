@@ -20,7 +20,7 @@ namespace EVNEVEL.Views
             // been loaded.
             this.chmView.gotoExternalTopic += new welneNia.Wpf.HtmlHelp.ChmViewer.gotoExternalTopicHandler(this.ChmView_gotoExternalTopic);
             ViewModel = viewModel;
-            DataContext = (object)ViewModel;
+            DataContext = ViewModel;
         }
 
         /// <summary>

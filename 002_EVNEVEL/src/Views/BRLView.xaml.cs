@@ -19,7 +19,7 @@ namespace EVNEVEL.Views
         {
             InitializeComponent();
             ViewModel = viewModel;
-            DataContext = (object)ViewModel;
+            DataContext = ViewModel;
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EVNEVEL.Views
             InitializeComponent();
             this.chmView.gotoExternalTopic += new welneNia.Wpf.HtmlHelp.ChmViewer.gotoExternalTopicHandler(this.ChmView_gotoExternalTopic);
             ViewModel = viewModel;
-            DataContext = (object)ViewModel;
+            DataContext = ViewModel;
         }
 
         private void ChmView_gotoExternalTopic(string file, string fileName)

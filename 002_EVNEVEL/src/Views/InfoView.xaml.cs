@@ -20,7 +20,7 @@ namespace EVNEVEL.Views
         {
             InitializeComponent();
             ViewModel = viewModel;
-            DataContext = (object)ViewModel;
+            DataContext = ViewModel;
         }
 
         private void tileLayoutControl1_TileClick(object sender, TileClickEventArgs e)

@@ -17,7 +17,7 @@ namespace EVNEVEL.Views
         {
             InitializeComponent();
             ViewModel = viewModel;
-            DataContext = (object)ViewModel;
+            DataContext = ViewModel;
         }
     }
 }

@@ -25,7 +25,7 @@ namespace welneNia.Wpf.Composite
                     "RSSItems", //Name des Properties
                     typeof(ObservableCollection<RSSItem>),    //C#-Typ Sample
                     typeof(RSSViewer),    //Typ von DependencyObject
-                    new PropertyMetadata((PropertyChangedCallback)null));
+                    new PropertyMetadata(null));
         #endregion
         public ObservableCollection<RSSItem> RSSItems
         {
@@ -46,7 +46,7 @@ namespace welneNia.Wpf.Composite
                     "Refresh", //Name des Properties
                     typeof(ICommand),    //C#-Typ Sample
                     typeof(RSSViewer),    //Typ von DependencyObject
-                    new UIPropertyMetadata((PropertyChangedCallback)null));
+                    new UIPropertyMetadata(null));
         #endregion
         public ICommand Refresh
         {

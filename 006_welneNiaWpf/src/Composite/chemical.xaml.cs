@@ -25,8 +25,8 @@ namespace welneNia.Wpf.Composite
         /// </summary>
         public static readonly DependencyProperty ChemicalElementProperty = DependencyProperty.Register("ChemicalElement", typeof(ChemicalElement), typeof(Chemical), new PropertyMetadata(ChemicalElement.C, setupStrings));
 
-        public static readonly DependencyProperty MinValueProperty = DependencyProperty.Register("MinValue", typeof(double), typeof(Chemical), new PropertyMetadata((double)0.0));
-        public static readonly DependencyProperty MaxValueProperty = DependencyProperty.Register("MaxValue", typeof(double), typeof(Chemical), new PropertyMetadata((double)0.0));
+        public static readonly DependencyProperty MinValueProperty = DependencyProperty.Register("MinValue", typeof(double), typeof(Chemical), new PropertyMetadata(0.0));
+        public static readonly DependencyProperty MaxValueProperty = DependencyProperty.Register("MaxValue", typeof(double), typeof(Chemical), new PropertyMetadata(0.0));
 
         public Chemical()
         {

@@ -27,8 +27,8 @@ namespace welneNia.Wpf.Composite
         public static readonly DependencyProperty ChemicalShortProperty = DependencyProperty.Register("ChemicalShort", typeof(string), typeof(ChemicalEdit), new PropertyMetadata("C", setupStrings));
         public static readonly DependencyProperty ChemicalLongProperty = DependencyProperty.Register("ChemicalLong", typeof(string), typeof(ChemicalEdit), new PropertyMetadata(""));
 
-        public static readonly DependencyProperty MinValueProperty = DependencyProperty.Register("MinValue", typeof(double), typeof(ChemicalEdit), new PropertyMetadata((double)0.0));
-        public static readonly DependencyProperty MaxValueProperty = DependencyProperty.Register("MaxValue", typeof(double), typeof(ChemicalEdit), new PropertyMetadata((double)0.0));
+        public static readonly DependencyProperty MinValueProperty = DependencyProperty.Register("MinValue", typeof(double), typeof(ChemicalEdit), new PropertyMetadata(0.0));
+        public static readonly DependencyProperty MaxValueProperty = DependencyProperty.Register("MaxValue", typeof(double), typeof(ChemicalEdit), new PropertyMetadata(0.0));
 
         public ChemicalEdit()
         {
