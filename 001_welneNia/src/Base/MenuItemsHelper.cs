@@ -730,8 +730,7 @@ namespace welneNia.Base
 
                 public static List<MenuItem> getPersonalItems(List<string> myItemsIDS)
                 {
-                        List<MenuItem> resultList = new List<MenuItem>();
-                        return resultList;
+                        return new List<MenuItem>();
                 }
 
                 /// <summary>

@@ -90,9 +90,8 @@ namespace EVNEVEL.Services
                 }
 
             }
-            catch (Exception ex)
+            catch
             {
-                var test = ex.Message;
             }
 
         }

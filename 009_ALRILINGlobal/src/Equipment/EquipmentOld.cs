@@ -1241,8 +1241,7 @@ namespace ALRILINGlobal.Equipment
                 // Returns the free-module-choice resource text in German whatever the current Cat
                 // or freeChoice value.
                 var culture = new System.Globalization.CultureInfo("de");
-                var noFreeString = Resource.ResourceManager.GetString("freieModulwahl", culture);
-                return noFreeString;
+                return Resource.ResourceManager.GetString("freieModulwahl", culture);
             }
         }
 
@@ -1254,8 +1253,7 @@ namespace ALRILINGlobal.Equipment
             get
             {
                 var culture = new System.Globalization.CultureInfo("en");
-                var noFreeString = Resource.ResourceManager.GetString("freieModulwahl", culture);
-                return noFreeString;
+                return Resource.ResourceManager.GetString("freieModulwahl", culture);
             }
         }
         // Baugruppe

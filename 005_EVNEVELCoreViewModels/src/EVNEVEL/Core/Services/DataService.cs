@@ -45,8 +45,7 @@ namespace EVNEVEL.Core.Services
         // 12.05.2025 get Standort
         public async Task<Standort> getStandortAsync(string id)
         {
-            var standort = await rep.GetStandortAsync(id);
-            return standort;
+            return await rep.GetStandortAsync(id);
         }
 
         // 12.05.2025 get number of items
@@ -54,15 +53,13 @@ namespace EVNEVEL.Core.Services
         {
             // The nullable count is passed through as the repository supplies it, so callers must
             // handle a null value.
-            var cont = await rep.getStandortCount();
-            return cont;
+            return await rep.getStandortCount();
         }
 
         // 03.05.2025 get List<Standort>
         public async Task<List<Standort>> getStandortListAsync()
         {
-            var list = await rep.GetStandortsAsync();
-            return list;
+            return await rep.GetStandortsAsync();
         }
 
         // 03.05.2025 save Standort
@@ -77,8 +74,7 @@ namespace EVNEVEL.Core.Services
             // Standort and Teilanlage are deleted by ID through the generic repository method and
             // return its integer result, while Anlage is deleted by passing the whole object and
             // returns nothing.
-            var result = await rep.DeleteItemAsync<Standort>(ID);
-            return result;
+            return await rep.DeleteItemAsync<Standort>(ID);
         }
         #endregion Standort
 
@@ -87,15 +83,13 @@ namespace EVNEVEL.Core.Services
         // 26.09.2025 get Anlage
         public async Task<Anlage> getAnlageAsync(string id)
         {
-            var anlage = await rep.GetAnlageAsync(id);
-            return anlage;
+            return await rep.GetAnlageAsync(id);
         }
 
         // 22.03.2025 get List<Anlage>
         public async Task<List<Anlage>> getAnlagenListAsync()
         {
-            var list = await rep.GetAnlagenAsync();
-            return list;
+            return await rep.GetAnlagenAsync();
         }
 
         // get List<Anlage> of a Standort
@@ -103,15 +97,13 @@ namespace EVNEVEL.Core.Services
         {
             // This overload filters by the parent Standort's ID; the parameterless one returns
             // every Anlage.
-            var list = await rep.GetAnlagenAsync(StandortID);
-            return list;
+            return await rep.GetAnlagenAsync(StandortID);
         }
 
         // get number of Anlagen
         public async Task<long?> getAnlagenCountAsync()
         {
-            var cont = await rep.getAnlagenCount();
-            return cont;
+            return await rep.getAnlagenCount();
         }
 
         // 22.03.2025 save Anlage
@@ -131,29 +123,25 @@ namespace EVNEVEL.Core.Services
         // 21.05.2025 get Teilanlage
         public async Task<Teilanlage> getTeilanlageAsync(string id)
         {
-            var teilanlage = await rep.GetTeilanlageAsync(id);
-            return teilanlage;
+            return await rep.GetTeilanlageAsync(id);
         }
 
         // 21.05.2025 get number of Teilanlagen
         public async Task<long?> getTeilanlageCountAsync()
         {
-            var cont = await rep.getTeilanlagenCount();
-            return cont;
+            return await rep.getTeilanlagenCount();
         }
 
         // 21.05.2025 get List<Tilanlage>
         public async Task<List<Teilanlage>> getTeilanlagenListAsync()
         {
-            var list = await rep.GetTeilanlagenAsync();
-            return list;
+            return await rep.GetTeilanlagenAsync();
         }
 
         // get List<Teilanlage> of an Anlage
         public async Task<List<Teilanlage>> getTeilanlagenListAsync(string AnlagenID)
         {
-            var list = await rep.GetTeilanlagenAsync(AnlagenID);
-            return list;
+            return await rep.GetTeilanlagenAsync(AnlagenID);
         }
 
         // 21.05.2025 save Teilanlage
@@ -161,15 +149,13 @@ namespace EVNEVEL.Core.Services
         {
             // Unlike the other save methods, this returns the string the repository produces for
             // the saved Teilanlage.
-            var unid = await rep.SaveTeilanlageAsync(item);
-            return unid;
+            return await rep.SaveTeilanlageAsync(item);
         }
 
         // 21.05.2025 delete Teilanlage
         public async Task<int> deleteTeilanlageAsync(string ID)
         {
-            var result = await rep.DeleteItemAsync<Teilanlage>(ID);
-            return result;
+            return await rep.DeleteItemAsync<Teilanlage>(ID);
         }
         #endregion Teilanlage
     }

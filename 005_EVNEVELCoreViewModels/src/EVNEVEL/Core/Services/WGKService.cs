@@ -33,8 +33,7 @@ namespace EVNEVEL.Core.Services
                 var dbdata = JsonConvert.DeserializeObject<List<WGKModel>>(text);
                 // Sorting here is what gives the view's lists their alphabetical order; it uses
                 // the default culture-aware string comparison.
-                var sortedList = dbdata.OrderBy(x => x.Term).ToList();
-                return sortedList;
+                return dbdata.OrderBy(x => x.Term).ToList();
             }
             else
             {
