@@ -1,6 +1,6 @@
 /*
  * EN 13445-3 simplified fatigue (CyclesCalc): equivalent full cycles through an Equipment owner,
- * the allowable number of cycles, and the weld details whose stress factor was mended.
+ * the allowable number of cycles, and the stress factor of weld details.
  */
 using System.Collections.Generic;
 using Xunit;
