@@ -1,5 +1,5 @@
 /*
- * GetResourceString lookups of 008: German (neutral) and English text per resource class, and what
+ * GetResourceString lookups of ALRILIN.Lang: German (neutral) and English text per resource class, and what
  * an unknown key or a failing lookup returns.
  */
 using System.Globalization;

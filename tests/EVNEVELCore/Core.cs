@@ -1,8 +1,8 @@
 /*
- * Wires EVNEVEL.Core for a test as 002's App does: a service container with the services and view
- * models App.ConfigureServices registers (real services of 001 and 005, the doubles of
+ * Wires EVNEVEL.Core for a test as EVNEVEL's App does: a service container with the services and view
+ * models App.ConfigureServices registers (real services of welneNia and EVNEVEL.Core, the doubles of
  * TestDoubles.cs for the program's WPF services), the data paths App.loadSetting sets (data files
- * from 002_EVNEVEL/Data) and a temp folder holding the settings file and the SQLite database.
+ * from EVNEVEL/Data) and a temp folder holding the settings file and the SQLite database.
  */
 using System.Runtime.CompilerServices;
 using EVNEVEL.Core.Interfaces;
@@ -32,7 +32,7 @@ namespace EVNEVEL.Core.Tests
         {
             if (!UriParser.IsKnownScheme("pack"))
                 UriParser.Register(new GenericUriParser(GenericUriParserOptions.GenericAuthority), "pack", -1);
-            string data = Path.Combine(Path.GetDirectoryName(SourceDir()), "..", "002_EVNEVEL", "Data");
+            string data = Path.Combine(Path.GetDirectoryName(SourceDir()), "..", "EVNEVEL", "Data");
             welneNia.Const.GlobalAppData.ImageSource = @"pack://application:,,,/EVNEVEL;component/Assets/{0}.png";
             welneNia.Const.GlobalAppData.CacheOverAppEnd = cacheOverAppEnd;
             Const.GlobalAppData.DBPath = Dir;

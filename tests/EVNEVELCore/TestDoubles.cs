@@ -1,8 +1,8 @@
 /*
- * Test doubles for the program's own (WPF) services that 005's view models call through
+ * Test doubles for the program's own (WPF) services that EVNEVEL.Core's view models call through
  * interfaces: navigation, dialogs, outside actions, reports and licence. They do the view's part:
  * the navigation double calls INavigationAware as the program's NavigationService does, the dialog
- * double answers Yes/No and picks the files the test names. Services of 001 and 005 are real.
+ * double answers Yes/No and picks the files the test names. Services of welneNia and EVNEVEL.Core are real.
  */
 using EVNEVEL.Core.Interfaces;
 using EVNEVELGlobal.AnlagenDoku;
