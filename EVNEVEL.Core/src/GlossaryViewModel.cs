@@ -75,17 +75,14 @@ public partial class GlossaryViewModel : BaseViewModel
 
     /// <summary>
     /// Started from the constructor without being awaited, so both lists stay null until the
-    /// service returns. The unfiltered view then shares the complete collection instance.
+    /// service returns. A letter or search chosen meanwhile applies then; without one, the
+    /// unfiltered view shares the complete collection instance.
     /// </summary>
     private async void openDBFile()
     {
         var glist = await _gService.openGlossaryListAsync();
         CompleteList = new ObservableCollection<GlossaryItem>(glist);
-        FilteredList = CompleteList;
-        if (SelectedChar != null || !string.IsNullOrEmpty(SearchTerm))
-        {
-            doAtoZFilter();
-        }
+        doAtoZFilter();
     }
 
     
@@ -116,8 +113,8 @@ public partial class GlossaryViewModel : BaseViewModel
         {
             return;
         }
-        // "All" reuses the complete collection without copying it.
-        if(SelectedChar == "All")
+        // "All" or no letter reuses the complete collection without copying it.
+        if(SelectedChar == "All" || SelectedChar == null)
         {
             FilteredList = CompleteList;
         }
@@ -140,7 +137,7 @@ public partial class GlossaryViewModel : BaseViewModel
 
             // Letters match case-sensitively against Term only, while the search step checks the
             // four language fields.
-            FilteredList = new ObservableCollection<GlossaryItem>(CompleteList.Where(x => SelectedChar == null || x.Term.StartsWith(SelectedChar)));
+            FilteredList = new ObservableCollection<GlossaryItem>(CompleteList.Where(x => x.Term.StartsWith(SelectedChar)));
 
         }
 
