@@ -28,7 +28,8 @@ public partial class SelectAusfuehrung
     "showImage", typeof(bool), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(true));
 
   public static readonly System.Windows.DependencyProperty TextImageSourceProperty = System.Windows.DependencyProperty.Register(
-  "TextImageSource", typeof(ImageSource), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(null));
+  "TextImageSource", typeof(ImageSource), typeof(SelectAusfuehrung), new System.Windows.PropertyMetadata(null,
+    (d, e) => ((SelectAusfuehrung)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Collapsed : System.Windows.Visibility.Visible));
 
   /// <summary>
   /// Until the property is set or bound, the selection reads as einwandig.
@@ -46,8 +47,8 @@ public partial class SelectAusfuehrung
     // This is a local value, so a Label attribute at the place of use, applied after construction,
     // replaces it.
     Label = "Ausführung";
-    // Markup attributes are not applied yet, so TextImageSource still holds its null default and
-    // the image always starts collapsed; no change callback on the property undoes this later.
+    // Markup values are applied after construction, so TextImageSource is still null here and the
+    // image starts collapsed; the property's change callback shows it once an image is set.
     if (TextImageSource == null)
     {
       LabelImage.Visibility = System.Windows.Visibility.Collapsed;

@@ -22,7 +22,8 @@ public partial class SelectLage
     "showImage", typeof(bool), typeof(SelectLage), new System.Windows.PropertyMetadata(true));
 
   public static readonly System.Windows.DependencyProperty TextImageSourceProperty = System.Windows.DependencyProperty.Register(
-  "TextImageSource", typeof(ImageSource), typeof(SelectLage), new System.Windows.PropertyMetadata(null));
+  "TextImageSource", typeof(ImageSource), typeof(SelectLage), new System.Windows.PropertyMetadata(null,
+    (d, e) => ((SelectLage)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Collapsed : System.Windows.Visibility.Visible));
 
   /// <summary>
   /// Until the property is set or bound, the selection reads oi (oberirdisch).
@@ -39,8 +40,8 @@ public partial class SelectLage
     LayoutRoot.DataContext = this;
     // A Label given in markup where the control is used is applied after this line and wins.
     Label = "Aufstellungsart";
-    // At construction TextImageSource can only be its null default, so the image is collapsed from
-    // the start and stays collapsed, since no change handler is registered.
+    // Markup values are applied after construction, so TextImageSource is still null here and the
+    // image starts collapsed; the property's change callback shows it once an image is set.
     if (TextImageSource == null)
     {
       LabelImage.Visibility = System.Windows.Visibility.Collapsed;

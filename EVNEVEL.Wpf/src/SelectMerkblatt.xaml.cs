@@ -29,7 +29,8 @@ public partial class SelectMerkblatt
     "showImage", typeof(bool), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(true));
 
   public static readonly System.Windows.DependencyProperty TextImageSourceProperty = System.Windows.DependencyProperty.Register(
-  "TextImageSource", typeof(ImageSource), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(null));
+  "TextImageSource", typeof(ImageSource), typeof(SelectMerkblatt), new System.Windows.PropertyMetadata(null,
+    (d, e) => ((SelectMerkblatt)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Collapsed : System.Windows.Visibility.Visible));
 
   /// <summary>
   /// An unset selection reads as Betriebsanweisung.
@@ -46,8 +47,8 @@ public partial class SelectMerkblatt
     // This default caption is a local value; a Label attribute where the control is placed
     // replaces it after construction.
     Label = "Betriebsanweisung / Merkblatt";
-    // TextImageSource still holds its null default at this point, so the image is always collapsed
-    // initially, and nothing registered on the property shows it again.
+    // Markup values are applied after construction, so TextImageSource is still null here and the
+    // image starts collapsed; the property's change callback shows it once an image is set.
     if (TextImageSource == null)
     {
       LabelImage.Visibility = System.Windows.Visibility.Collapsed;

@@ -22,7 +22,8 @@ public partial class SelectPF
     "showImage", typeof(bool), typeof(SelectPF), new System.Windows.PropertyMetadata(true));
 
   public static readonly System.Windows.DependencyProperty TextImageSourceProperty = System.Windows.DependencyProperty.Register(
-  "TextImageSource", typeof(ImageSource), typeof(SelectPF), new System.Windows.PropertyMetadata(null));
+  "TextImageSource", typeof(ImageSource), typeof(SelectPF), new System.Windows.PropertyMetadata(null,
+    (d, e) => ((SelectPF)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Collapsed : System.Windows.Visibility.Visible));
 
   /// <summary>
   /// This is the only selection stored as a plain double rather than an enum. An unset control
@@ -41,8 +42,8 @@ public partial class SelectPF
     LayoutRoot.DataContext = this;
     // A Label attribute at the place of use is applied later and overrides this caption.
     Label = "Prüffristen";
-    // Attributes from markup arrive after the constructor, so this test always sees null and
-    // collapses the image. There is no change callback to make it visible again.
+    // Markup values are applied after construction, so TextImageSource is still null here and the
+    // image starts collapsed; the property's change callback shows it once an image is set.
     if (TextImageSource == null)
     {
       LabelImage.Visibility = System.Windows.Visibility.Collapsed;

@@ -23,7 +23,8 @@ public partial class SelectStatus
     "showImage", typeof(bool), typeof(SelectStatus), new System.Windows.PropertyMetadata(true));
 
   public static readonly System.Windows.DependencyProperty TextImageSourceProperty = System.Windows.DependencyProperty.Register(
-  "TextImageSource", typeof(ImageSource), typeof(SelectStatus), new System.Windows.PropertyMetadata(null));
+  "TextImageSource", typeof(ImageSource), typeof(SelectStatus), new System.Windows.PropertyMetadata(null,
+    (d, e) => ((SelectStatus)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Collapsed : System.Windows.Visibility.Visible));
 
   /// <summary>
   /// When nothing is set or bound, the status reads inBetrieb.
@@ -39,8 +40,8 @@ public partial class SelectStatus
     LayoutRoot.DataContext = this;
     // Markup at the place of use may set Label afterwards, replacing this local default.
     Label = "Anlagenstatus";
-    // No attribute has been applied yet, so TextImageSource is null here and the image always
-    // starts collapsed; no callback on the property reverses that.
+    // Markup values are applied after construction, so TextImageSource is still null here and the
+    // image starts collapsed; the property's change callback shows it once an image is set.
     if (TextImageSource == null)
     {
       LabelImage.Visibility = System.Windows.Visibility.Collapsed;

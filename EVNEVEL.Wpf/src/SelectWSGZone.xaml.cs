@@ -24,7 +24,8 @@ public partial class SelectWSGZone
     "showImage", typeof(bool), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(true));
 
   public static readonly System.Windows.DependencyProperty TextImageSourceProperty = System.Windows.DependencyProperty.Register(
-  "TextImageSource", typeof(ImageSource), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(null));
+  "TextImageSource", typeof(ImageSource), typeof(SelectWSGZone), new System.Windows.PropertyMetadata(null,
+    (d, e) => ((SelectWSGZone)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Collapsed : System.Windows.Visibility.Visible));
 
   /// <summary>
   /// The field is named TheBetriebProperty but registers the name "TheZone", and bindings and XAML
@@ -44,7 +45,7 @@ public partial class SelectWSGZone
     // This caption is a local value that a Label attribute at the place of use overrides.
     Label = "Zone";
     // Markup values are applied after construction, so TextImageSource is still null here and the
-    // image is always collapsed at first; nothing registered on the property shows it later.
+    // image starts collapsed; the property's change callback shows it once an image is set.
     if (TextImageSource == null)
     {
       LabelImage.Visibility = System.Windows.Visibility.Collapsed;

@@ -29,7 +29,8 @@ public partial class SelectAggregatszustand
     "showImage", typeof(bool), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(true));
 
   public static readonly System.Windows.DependencyProperty TextImageSourceProperty = System.Windows.DependencyProperty.Register(
-  "TextImageSource", typeof(ImageSource), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(null));
+  "TextImageSource", typeof(ImageSource), typeof(SelectAggregatszustand), new System.Windows.PropertyMetadata(null,
+    (d, e) => ((SelectAggregatszustand)d).LabelImage.Visibility = e.NewValue == null ? System.Windows.Visibility.Collapsed : System.Windows.Visibility.Visible));
 
   /// <summary>
   /// An unset state reads flüssig, as in a new Anlage or Teilanlage.
@@ -46,8 +47,8 @@ public partial class SelectAggregatszustand
     // A Label attribute where the control is used is applied after construction and replaces this
     // text.
     Label = "Aggregatzustand";
-    // Because markup values arrive only after the constructor, TextImageSource is null here and
-    // the image always starts collapsed. No property-changed handler restores it.
+    // Markup values are applied after construction, so TextImageSource is still null here and the
+    // image starts collapsed; the property's change callback shows it once an image is set.
     if (TextImageSource == null)
     {
       LabelImage.Visibility = System.Windows.Visibility.Collapsed;
