@@ -90,6 +90,10 @@ namespace EVNEVEL.Core.Tests
             core.Nav.Show(again);
             Assert.Equal(50, again.Project.AmountWGK2);
             Assert.Equal(Stufe.StufeC, again.Project.TheStufe);
+
+            again.Project.Amountnwg = 950;                                   // non-hazardous part
+            Assert.Equal(1000, again.Project.AmountTotal);
+            Assert.Equal(5, again.Project.PercentWGK2, 6);
         }
 
         [Fact]

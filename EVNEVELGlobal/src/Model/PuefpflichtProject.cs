@@ -203,11 +203,11 @@ namespace EVNEVELGlobal.Model
         }
         /// <summary>
         /// Assigns through the property so the recalculation chain runs; for example, amounts 2, 3
-        /// and 5 give a total of 10.
+        /// and 5 give a total of 10, and a non-hazardous amount counts toward it too.
         /// </summary>
         private void getAmountTotal()
         {
-            AmountTotal = amountWGK1 + amountWGK2 + amountWGK3;
+            AmountTotal = amountWGK1 + amountWGK2 + amountWGK3 + amountnwg;
         }
 
         private double percentnwg;
