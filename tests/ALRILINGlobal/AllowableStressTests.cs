@@ -27,5 +27,13 @@ namespace ALRILINGlobal.Tests
             Assert.Equal(200, _13445_3.calcfd(300, 600, SteelDesignation.AusteniticAGreater35, false, ref f1, ref f2, ref f3), 6);
             Assert.Equal(180, _13445_3.calcfd(300, 600, SteelDesignation.AusteniticAGreater35, true, ref f1, ref f2, ref f3), 6);
         }
+
+        [Fact]
+        public void CastSteel_TestStressFromRoomTemperatureYield()
+        {
+            double f1 = 0, f2 = 0, f3 = 0;
+            // hot yield 200, room-temperature yield 250: the test condition takes 250 / 1.9
+            Assert.Equal(250 / 1.9, PTCalc.calcfa(200, 600, 250, 600, SteelDesignation.CastSteel, 1, ref f1, ref f2, ref f3), 6);
+        }
     }
 }

@@ -76,9 +76,8 @@ namespace ALRILINGlobal._13445
         }
 
         /// <summary>
-        /// Same formulas as calcf, with R20 and Rm20 in place of R and Rm for the first three steel
-        /// classes. CastSteel is computed exactly as in calcf, and the same group 4 reduction
-        /// follows.
+        /// Same formulas as calcf, with R20 and Rm20 in place of R and Rm, and the same group 4
+        /// reduction follows.
         /// </summary>
         public static double calcfa(double R, double Rm20, double R20, double Rm, SteelDesignation steel, int testingGroup, ref double f1, ref double f2, ref double f3)
         {
@@ -107,7 +106,7 @@ namespace ALRILINGlobal._13445
                     f = Math.Max(f1, Math.Min(f2, f3));
                     break;
                 case SteelDesignation.CastSteel:
-                    f1 = R / 1.9;
+                    f1 = R20 / 1.9;
                     f2 = Rm20 / 3;
                     f = Math.Min(f1, f2);
                     f3 = 0;
