@@ -22,6 +22,15 @@ namespace ALRILINGlobal.Tests
         }
 
         [Fact]
+        public void CategoryBands_RunLeftToRight()
+        {
+            for (int d = 1; d <= 9; d++)
+                foreach (var band in new[] { ALRILINDiagram.getFlaecheI(d), ALRILINDiagram.getFlaecheII(d), ALRILINDiagram.getFlaecheIII(d), ALRILINDiagram.getFlaecheIV(d) }.Where(b => b != null))
+                    for (int i = 1; i < band.Count; i++)
+                        Assert.True(band[i - 1].XValue <= band[i].XValue, $"chart {d}, point {i}");
+        }
+
+        [Fact]
         public void Captions_AreReadFromTheResources()
         {
             Assert.False(string.IsNullOrEmpty(ALRILINDiagram.getDiagrammHeaderDE(1)));

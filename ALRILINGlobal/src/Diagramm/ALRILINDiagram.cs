@@ -1186,8 +1186,8 @@ namespace ALRILINGlobal.Diagramm
                         new XYOffsetPoint(0.1, 1000, 3000),
                         new XYOffsetPoint(1, 1000, 3000),
                         new XYOffsetPoint(750, 1.33, 4),
-                        new XYOffsetPoint(3000, 0.5, 4),
                         new XYOffsetPoint(2000, 0.5, 4),
+                        new XYOffsetPoint(3000, 0.5, 4),
                         new XYOffsetPoint(getMaxX(DiagrammID), 0.5, 4)
                     };
                     break;
