@@ -100,10 +100,12 @@ namespace EVNEVEL.Core.ViewModels
             if (GlobalAppData.CacheOverAppEnd)
             {
                 // With a stored value such as "1", VideoIndex becomes 1 and OnVideoIndexChanged
-                // selects the second video.
+                // selects the second video. A stored 0 equals the start value and runs no change
+                // hook, so the hook is called here as well.
                 if (_settings.Contains(settingValue))
                 {
                     VideoIndex = Convert.ToInt32(_settings.GetValue(settingValue, "0"));
+                    OnVideoIndexChanged(VideoIndex);
                 }
                 else
                 {

@@ -2,7 +2,7 @@
  * The other pages through their view models: settings saved to the store and read back at the
  * next start, the training page opening the chosen topic's slides, the menu pages' tiles (Tools,
  * Regulations, Abscheider, Info) each opening its page, a regulation page remembering its topic,
- * and a cross-link from a help file through gotoView.
+ * the video page selecting the stored video, and a cross-link from a help file through gotoView.
  */
 using EVNEVEL.Core.ViewModels;
 using welneNia;
@@ -63,6 +63,16 @@ namespace EVNEVEL.Core.Tests
             vm.OpenDBCommand.Execute(null);
             vm.SaveSettingsCommand.Execute(null);
             Assert.Equal(db, Const.GlobalAppData.DBFilePath);
+        }
+
+        [Fact]
+        public void Videos_StoredIndexSelectsItsVideo()
+        {
+            using var core = new Core();
+            core.Settings.AddOrUpdateValue("VideoTutorialsCache", "1");
+            Assert.Equal("Fachberieb", core.Get<VideoTutorialsViewModel>().SelectedVideo.Title);
+            core.Settings.AddOrUpdateValue("VideoTutorialsCache", "0");
+            Assert.Equal("Gefährdungsstufen", core.Get<VideoTutorialsViewModel>().SelectedVideo?.Title);
         }
 
         [Fact]
