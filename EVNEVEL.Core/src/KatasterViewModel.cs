@@ -553,7 +553,7 @@ namespace EVNEVEL.Core.ViewModels
                     {
                         if (a.Teilanlagen != null)
                         {
-                            foreach (Teilanlage t in a.Teilanlagen)
+                            foreach (Teilanlage t in a.Teilanlagen ?? new ObservableCollection<Teilanlage>())
                             {
                                 switch (t.Wgk)
                                 {
@@ -900,7 +900,8 @@ namespace EVNEVEL.Core.ViewModels
                 newAnlage.ID = Guid.NewGuid().ToString();
                 newAnlage.StandortID = newItem.ID;
 
-                foreach (Teilanlage t in a.Teilanlagen)
+                // A new installation has no sub-installation list until one is added.
+                foreach (Teilanlage t in a.Teilanlagen ?? new ObservableCollection<Teilanlage>())
                 {
                     Teilanlage newTeilanlage = t.DeepCopy();
                     newTeilanlage.ID = Guid.NewGuid().ToString();
@@ -937,7 +938,7 @@ namespace EVNEVEL.Core.ViewModels
             newItem.ID = Guid.NewGuid().ToString();
             newItem.Bezeichnung = newItem.Bezeichnung + " (Kopie)";
 
-            foreach (Teilanlage t in SelectedAnlage.Teilanlagen)
+            foreach (Teilanlage t in SelectedAnlage.Teilanlagen ?? new ObservableCollection<Teilanlage>())
             {
                 Teilanlage newTeilanlage = t.DeepCopy();
                 newTeilanlage.ID = Guid.NewGuid().ToString();
@@ -1121,8 +1122,9 @@ namespace EVNEVEL.Core.ViewModels
                 }
             }
 
-            // Selecting the matching site runs the save check and reloads the installations.
-            if (!string.IsNullOrEmpty(StandortID))
+            // Selecting the matching site runs the save check and reloads the installations. Before
+            // the sites have loaded there is nothing to select.
+            if (!string.IsNullOrEmpty(StandortID) && StandortList != null)
             {
                 foreach (Standort s in StandortList)
                 {

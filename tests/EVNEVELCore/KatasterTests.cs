@@ -125,6 +125,29 @@ namespace EVNEVEL.Core.Tests
         }
 
         [Fact]
+        public void Kataster_CopyPlantAndSiteWithoutSubUnits()
+        {
+            using var core = new Core();
+            var vm = NewPlant(core);                                         // a new plant has no sub-unit list
+            vm.CopyCommand.Execute(null);
+            Assert.Equal(2, vm.AnlagenList.Count);
+
+            vm.SelectedMainTab = 3;
+            Select(vm, () => vm.CopyCommand.Execute(null));
+            Core.Wait(() => Rows(Const.GlobalAppData.DBFilePath) == (2, 4, 0));
+        }
+
+        [Fact]
+        public void Kataster_OpenedWithAStoredSite_BeforeTheSitesHaveLoaded()
+        {
+            using var core = new Core();
+            core.Settings.AddOrUpdateValue("LastStandort", "42");
+            var vm = core.Get<KatasterViewModel>();
+            core.Nav.Show(vm);
+            Core.Wait(() => vm.SelectedStandort == null && vm.AnlagenList != null);
+        }
+
+        [Fact]
         public void Kataster_DeleteSubUnit_PlantVolumeAndLevelFollow()
         {
             using var core = new Core();
