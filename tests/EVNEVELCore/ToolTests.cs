@@ -211,6 +211,17 @@ namespace EVNEVEL.Core.Tests
             Assert.Single(vm.Project.UebrpreufungenYear);
             Assert.Single(vm.Project.EntnommeneStoffeYear);
 
+            // each edit rebuilds the year's list once, however often it was rebuilt before
+            var rebuilt = new List<string>();
+            vm.Project.PropertyChanged += (s, e) => { if (e.PropertyName.EndsWith("Year")) rebuilt.Add(e.PropertyName); };
+            for (int i = 0; i < 4; i++)
+            {
+                vm.Project.Uebrpreufungen[0].ArtDerUeberpruefung = "Sichtprüfung " + i;
+                vm.Project.EntnommeneStoffe[0].Datum = vm.Project.EntnommeneStoffe[0].Datum.AddSeconds(-1);
+            }
+            Assert.Equal(4, rebuilt.Count(p => p == "UebrpreufungenYear"));
+            Assert.Equal(4, rebuilt.Count(p => p == "EntnommeneStoffeYear"));
+
             vm.SelectedUeberpruefung = vm.Project.Uebrpreufungen[0];
             core.Dialog.Answer = false;                                      // "löschen?" - No
             vm.DeleteDateCommand.Execute(null);

@@ -168,6 +168,9 @@ namespace EVNEVELGlobal.Model
             {
                 if (uebrpreufungenYear != value) 
                 { 
+                    // The replaced copy shares its items with the new one, so its handler is
+                    // detached; else each edit would rebuild once per earlier copy.
+                    uebrpreufungenYear.ItemChanged -= Uebrpreufungen_ItemChanged;
                     uebrpreufungenYear = value;
                     OnPropertyChanged();
                 }
@@ -275,6 +278,8 @@ namespace EVNEVELGlobal.Model
             {
                 if (entnommeneStoffeYear != value)
                 {
+                    // As for UebrpreufungenYear, the replaced copy's handler is detached.
+                    entnommeneStoffeYear.ItemChanged -= EntnommeneStoffeYear_ItemChanged;
                     entnommeneStoffeYear = value;
                     OnPropertyChanged();
                 }
@@ -1980,8 +1985,8 @@ namespace EVNEVELGlobal.Model
         }
 
         /// <summary>
-        /// Serves both the full list and every yearly copy. getUsedYears returns a new list, so the
-        /// UsedYears setter always announces a change.
+        /// Serves both the full list and the current yearly copy. getUsedYears returns a new list,
+        /// so the UsedYears setter always announces a change.
         /// </summary>
         private void Uebrpreufungen_ItemChanged(object sender, ItemChangedEventArgs<Ueberpruefung> e)
         {
