@@ -553,7 +553,7 @@ namespace EVNEVEL.Core.ViewModels
                     {
                         if (a.Teilanlagen != null)
                         {
-                            foreach (Teilanlage t in a.Teilanlagen ?? new ObservableCollection<Teilanlage>())
+                            foreach (Teilanlage t in a.Teilanlagen)
                             {
                                 switch (t.Wgk)
                                 {
