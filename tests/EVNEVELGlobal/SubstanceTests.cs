@@ -18,6 +18,7 @@ namespace EVNEVELGlobal.Tests
         [InlineData("0:95 2:5", WGK.WGK2)]
         [InlineData("0:96 2:4", WGK.WGK1)]
         [InlineData("0:98 1:2", WGK.nwg)]
+        [InlineData("0:9970 3:15 3:15", WGK.WGK2)]                     // two WGK 3 parts of 0.15 %
         public void Gemisch_WGK(string stoffe, WGK expected)
         {
             var p = new GemischProject();
@@ -44,6 +45,21 @@ namespace EVNEVELGlobal.Tests
             m.UseR = true;
             m.RList.First(r => r.RPhraseName == "52/53").Selected = true;
             Assert.Equal(1, m.WGK);
+        }
+
+        // of two ticked entries that list each other, one counts
+        [Fact]
+        public void SingleMedium_EntriesListingEachOther_CountOnce()
+        {
+            var m = new SingleMedium();
+            m.fillTheLists();
+            m.HList.First(h => h.HStatementName == "H341").Selected = true;
+            m.HList.First(h => h.HStatementName == "H351").Selected = true;
+            Assert.Equal(2, m.EVNEVELFromH);
+            m.UseR = true;
+            m.RList.First(r => r.RPhraseName == "40").Selected = true;
+            m.RList.First(r => r.RPhraseName == "68").Selected = true;
+            Assert.Equal(2, m.EVNEVELFromR);
         }
 
         [Fact]

@@ -602,7 +602,7 @@ namespace EVNEVELGlobal.Model
             }
             // Example: 97 kg of WGK 1 plus 3 kg of WGK 3 gives 3 here and so WGK 3. With 2.9 kg of
             // WGK 3 in 100 kg, the mixture falls through and ends at WGK 2 through the
-            // single-component check below.
+            // 0.2 percent check below.
             double WGK3 = summeWGK3MProz + summeWGK3Proz + summeunbekanntProz;
             if (WGK3 >= 3)
             {
@@ -627,11 +627,10 @@ namespace EVNEVELGlobal.Model
             // wenn Summe WGK 3 mindestens 0,2 
             if (WGK3 >= 0.2)
             {
-                // Even below 3 percent in total, a single component of class 3 whose raw amount
-                // reaches 0.2 percent of Summe makes the mixture WGK 2. The M-factor is not
-                // applied here. Unknown components are included, because setting Unbekannt sets
-                // their class to 3. Example: 3 kg of WGK 3 with factor 5 in 1000 kg gives a
-                // weighted share of 1.5 and a raw share of 0.3, so the result is WGK 2.
+                // Below 3 percent, a WGK 3 total (M-weighted, unknown components included) of at
+                // least 0.2 percent makes the mixture WGK 2. A single class 3 component whose raw
+                // amount reaches 0.2 percent of Summe returns this at once. Example: two
+                // components of 0.15 percent each give 0.3 percent and so WGK 2.
                 foreach (GemischStoff stoff in this.stoffe)
                 {
                     if (stoff.TheWGK == 3)
@@ -645,6 +644,8 @@ namespace EVNEVELGlobal.Model
                         }
                     }
                 }
+                TheWGK = EVNEVELGlobal.Enums.WGK.WGK2;
+                return;
             }
 
             // WGK 1

@@ -314,8 +314,7 @@ namespace EVNEVELGlobal.Model
 				this.RList.Add(new RPhrase("28", "", "sehr giftig beim Verschlucken.", 4));
 				this.RList.Add(new RPhrase("29", "", "entwickelt bei Berührung mit Wasser giftige Gase.", 2));
 				this.RList.Add(new RPhrase("33", "", "Gefahr kumulativer Wirkungen.", 2));
-				// 40 and 68 each list the other. If both are ticked, both get 0 and the pair adds
-				// nothing to the total.
+				// 40 and 68 each list the other. If both are ticked, 40 counts and 68 gets 0.
 				this.RList.Add(new RPhrase("40", "68", "Verdacht auf krebserzeugende Wirkung.", 2));
 				this.RList.Add(new RPhrase("45", "", "kann Krebs erzeugen.", 9));
 				this.RList.Add(new RPhrase("46", "45", "kann vererbbare Schäden verursachen.", 9));
@@ -432,7 +431,8 @@ namespace EVNEVELGlobal.Model
 		}
 		/// <summary>
 		/// Works in two passes. First, every selected phrase gets its RelevantEVNEVELValue: its full
-		/// EVNEVELValue, or 0 when any name in its Excludes is also selected. Then the relevant values
+		/// EVNEVELValue, or 0 when any name in its Excludes is also selected (of two that list each
+		/// other, only the later one gets 0). Then the relevant values
 		/// are summed. Cancelling looks only at whether an entry is selected, not at its points. So
 		/// if A lists B and B lists C, and all three are ticked, both A and B count 0.
 		/// </summary>
@@ -451,8 +451,9 @@ namespace EVNEVELGlobal.Model
 					foreach (string exItem in eList)
 					{
 						// One exact, case-sensitive match in the current selection is enough.
-						// Further matches do not change the outcome.
-						if (this.rListSelected.ToList().Find(o => o.RPhraseName == exItem) != null)
+						// Further matches do not change the outcome. Of two ticked entries that list
+						// each other, only the one further down the list gives way.
+						if (this.rListSelected.ToList().Find(o => o.RPhraseName == exItem && !(o.Excludes.Split(',').Contains(item.RPhraseName) && this.rListSelected.IndexOf(o) > this.rListSelected.IndexOf(item))) != null)
 						{
 							exclude = true;
 						}
@@ -516,8 +517,8 @@ namespace EVNEVELGlobal.Model
 					foreach (string exItem in eList)
 					{
 						// H names are compared exactly, so a letter suffix such as the D in H360D
-						// must match in case.
-						if (this.hListSelected.ToList().Find(o => o.HStatementName == exItem) != null)
+						// must match in case. As with R, of H341 and H351 ticked together H351 gives way.
+						if (this.hListSelected.ToList().Find(o => o.HStatementName == exItem && !(o.Excludes.Split(',').Contains(item.HStatementName) && this.hListSelected.IndexOf(o) > this.hListSelected.IndexOf(item))) != null)
 						{
 							exclude = true;
 						}
