@@ -42,6 +42,13 @@ namespace ALRILINGlobal.Tests
             Assert.Equal(expected, BetrSichV2015Calculation.getTabelle(art, gruppe, zustand, nummer));
         }
 
+        // table 6 (diagram 4): recurring tests by ZÜS above P 500 with PS·V above 10000
+        [Fact]
+        public void getWP_Diagram4_CategoryIAboveP500_IsZUES()
+        {
+            Assert.Equal("ZÜS", BetrSichV2015Calculation.getWP(4, Kategorie.I, 800, 20000, false, false, 25));
+        }
+
         [Fact]
         public void Special6_1_LowersZUESToBP()
         {

@@ -190,7 +190,7 @@ namespace ALRILINGlobal.Code
 
                 #region 4
                 case 4:
-                    if (kat == Kategorie.II || (kat == Kategorie.I && PSV > 10000 && P > 1000)) { Ergebnis = "ZÜS"; }
+                    if (kat == Kategorie.II || (kat == Kategorie.I && PSV > 10000 && P > 500)) { Ergebnis = "ZÜS"; }
                     if (kat == Kategorie.I && P <= 500) { Ergebnis = "BP"; }
                     if (kat == Kategorie.I && PSV <= 10000) { Ergebnis = "BP"; }
                     return Ergebnis;
