@@ -103,6 +103,15 @@ namespace ALRILINGlobal
 
 		#endregion
 
+		// Shallow copy for ALRILINMaterial.DeepCopy: the copy shares the Material object and starts
+		// with no PropertyChanged subscribers.
+		public ALRILINKennGroessen20 DeepCopy()
+		{
+			ALRILINKennGroessen20 copy = (ALRILINKennGroessen20)this.MemberwiseClone();
+			copy.PropertyChanged = null;
+			return copy;
+		}
+
 		#region INotify
 
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

@@ -15,6 +15,15 @@ namespace ALRILINGlobal
 		[ManyToOne(CascadeOperations = CascadeOperation.CascadeRead)]
 		public ALRILINMaterial Material { get; set; }
 
+		// Shallow copy for ALRILINMaterial.DeepCopy: the copy shares the Material object and starts
+		// with no PropertyChanged subscribers.
+		public ALRILINKv DeepCopy()
+		{
+			ALRILINKv copy = (ALRILINKv)this.MemberwiseClone();
+			copy.PropertyChanged = null;
+			return copy;
+		}
+
 		#region INotify
 
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;

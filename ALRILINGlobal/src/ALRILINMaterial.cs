@@ -17,6 +17,7 @@ using SQLiteNetExtensions.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.ComponentModel;
 using welneNia.Base;
 using System.Collections;
@@ -1683,14 +1684,18 @@ namespace ALRILINGlobal
         #endregion
 
         /// <summary>
-        /// MemberwiseClone copies the fields only. The copy shares the child collections and row
-        /// objects with the original, but starts with no PropertyChanged subscribers. Events from
-        /// those shared collections still reach the original instance's handlers.
+        /// MemberwiseClone copies the fields; the child collections are then rebuilt from copies of
+        /// their rows, so editing the copy's tables leaves the original as it was. The copy starts
+        /// with no PropertyChanged subscribers and hears only its own collections and rows.
         /// </summary>
         public ALRILINMaterial DeepCopy()
         {
             ALRILINMaterial copy = (ALRILINMaterial)this.MemberwiseClone();
             copy.PropertyChanged = null;
+            copy.MaterialProperties = new ObservableCollection<ALRILINMaterialProperty>(MaterialProperties.Select(x => x.DeepCopy()));
+            copy.MaterialRp02s = new ObservableCollection<ALRILINRp02>(MaterialRp02s.Select(x => x.DeepCopy()));
+            copy.MaterialKvs = new ObservableCollection<ALRILINKv>(MaterialKvs.Select(x => x.DeepCopy()));
+            copy.MaterialKennGroessen20 = new ObservableCollection<ALRILINKennGroessen20>(MaterialKennGroessen20.Select(x => x.DeepCopy()));
             return copy;
         }
 

@@ -66,6 +66,15 @@ namespace ALRILINGlobal.Tests
 
             form.DeepCopy().MaterialFormName = "Blech";
             Assert.Equal(0, raised);
+
+            // a material's copy has rows of its own
+            var mat = new ALRILINMaterial();
+            mat.MaterialRp02s.Add(new ALRILINRp02 { Temp = 100, Rp02Value = 205 });
+            var copy = mat.DeepCopy();
+            copy.MaterialRp02s[0].Rp02Value = 190;
+            copy.MaterialKennGroessen20.Add(new ALRILINKennGroessen20());
+            Assert.Equal(205, mat.MaterialRp02s[0].Rp02Value);
+            Assert.Empty(mat.MaterialKennGroessen20);
         }
     }
 }
