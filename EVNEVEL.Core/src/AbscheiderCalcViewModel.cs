@@ -422,7 +422,7 @@ namespace EVNEVEL.Core.ViewModels
                 FileName = _dialogService.saveFile(FileName, Project.FileFilter, Project.FileExt,
                     JsonConvert.SerializeObject(Project));
             }
-            catch { }
+            catch (Exception ex) { _dialogService.Alert("Die Datei konnte nicht gespeichert werden." + Environment.NewLine + ex.Message, "Daten speichern", "OK"); }
         }
 
         [RelayCommand]

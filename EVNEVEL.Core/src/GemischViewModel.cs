@@ -312,7 +312,7 @@ public partial class GemischViewModel : BaseViewModel, INavigationAware
                 JsonConvert.SerializeObject(Project)
             );
         }
-        catch { }
+        catch (Exception ex) { _dialogService.Alert("Die Datei konnte nicht gespeichert werden." + Environment.NewLine + ex.Message, "Daten speichern", "OK"); }
 
     }
 

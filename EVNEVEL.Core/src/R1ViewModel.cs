@@ -403,7 +403,7 @@ public partial class R1ViewModel : BaseViewModel, INavigationAware
             Project.FileName = FileName;
             FileName = _dialogService.saveFile(FileName, Project.FileFilter, Project.FileExt, JsonConvert.SerializeObject(Project));
         }
-        catch { }
+        catch (Exception ex) { _dialogService.Alert("Die Datei konnte nicht gespeichert werden." + Environment.NewLine + ex.Message, "Daten speichern", "OK"); }
     }
 
     [RelayCommand]

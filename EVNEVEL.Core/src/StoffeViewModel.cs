@@ -289,8 +289,9 @@ public partial class StoffeViewModel : BaseViewModel, welneNia.INavigationAware
             Project.FileName = FileName;
             FileName = _dialogService.saveFile(FileName, Project.FileFilter, Project.FileExt, JsonConvert.SerializeObject(Project));
         }
-        catch
+        catch (Exception ex)
         {
+            _dialogService.Alert("Die Datei konnte nicht gespeichert werden." + Environment.NewLine + ex.Message, "Daten speichern", "OK");
         }
     }
 

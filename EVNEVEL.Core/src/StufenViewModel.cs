@@ -278,8 +278,10 @@ public partial class StufenViewModel : BaseViewModel, INavigationAware
             Project.FileName = FileName;
             FileName = _dialogService.saveFile(FileName, Project.FileFilter, Project.FileExt, JsonConvert.SerializeObject(Project));
         }
-        catch
+        catch (Exception ex)
         {
+            // A failed write is told, so the project is not taken for saved.
+            _dialogService.Alert("Die Datei konnte nicht gespeichert werden." + Environment.NewLine + ex.Message, "Daten speichern", "OK");
         }
     }
     [RelayCommand]

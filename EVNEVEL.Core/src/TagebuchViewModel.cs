@@ -291,8 +291,9 @@ public partial class TagebuchViewModel : BaseViewModel, INavigationAware
             FileName = _dialogService.saveFile(FileName, Project.FileFilter, Project.FileExt,
                 JsonConvert.SerializeObject(Project));
         }
-        catch
+        catch (Exception ex)
         {
+            _dialogService.Alert("Die Datei konnte nicht gespeichert werden." + Environment.NewLine + ex.Message, "Daten speichern", "OK");
         }
     }
 

@@ -52,12 +52,15 @@ namespace EVNEVEL.Core.Tests
         public string OpenPath;
         public string SavePath;
         public int Questions;
+        public List<string> Alerts = new List<string>();
 
         public bool YesNo(string message, string caption)
         {
             Questions++;
             return Answer;
         }
+
+        public void Alert(string message, string title, string okbtnText) => Alerts.Add(message);
 
         public string openFile(string filename, string filter, string ext) => OpenPath;
         public string loadFile(string filename) => File.ReadAllText(filename);

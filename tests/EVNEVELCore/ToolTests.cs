@@ -106,6 +106,10 @@ namespace EVNEVEL.Core.Tests
             System.IO.File.WriteAllText(core.Dialog.OpenPath, "");
             vm.LoadCommand.Execute(null);
             Assert.Equal(50, vm.Project.AmountWGK2);
+
+            core.Dialog.SavePath = core.File(Path.Combine("fehlt", "stufen.whgpp"));   // no such folder
+            vm.SaveCommand.Execute(null);
+            Assert.Single(core.Dialog.Alerts);                               // the failed save is told
         }
 
         [Fact]

@@ -12,6 +12,7 @@ namespace EVNEVEL.Services
 	{
 		public void Alert( string message, string title, string okbtnText )
 		{
+			WinUIMessageBox.Show( message, title, System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Warning );
 		}
 
 		public bool YesNo( string message, string caption )
