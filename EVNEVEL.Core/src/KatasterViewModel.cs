@@ -294,10 +294,10 @@ namespace EVNEVEL.Core.ViewModels
                 // backup.
                 if (lasBackupDate.Date < DateTime.Today)
                 {
-                    // Built from the current date and time text, with dots and colons turned into
-                    // underscores and spaces into double underscores, so each day's copy gets its
-                    // own name.
-                    string backupFile = DateTime.Now.ToString().Replace(".", "_").Replace(" ", "__").Replace(":", "_") + "__whgkataster_backup.db3";
+                    // Built from the current date and time text, with dots, slashes and colons
+                    // turned into underscores and spaces into double underscores, so each day's copy
+                    // gets its own name in the backup folder.
+                    string backupFile = DateTime.Now.ToString().Replace(".", "_").Replace("/", "_").Replace(" ", "__").Replace(":", "_") + "__whgkataster_backup.db3";
                     string backupTargetfile = System.IO.Path.Combine(GlobalAppData.BackupFilePath, backupFile);
                     _interactionService.copyFile(GlobalAppData.DBFilePath, backupTargetfile);
                     // The old date is deleted before the new one is added, so the stored value is
@@ -1071,6 +1071,14 @@ namespace EVNEVEL.Core.ViewModels
             }
             else if (SelectedMainTab == 0)
             { // datenerfasung
+                // The delete reads the list back from the file, so unsaved edits are offered for
+                // saving first, as on a site switch.
+                if (AnlagenChanged && _dialogService.YesNo("Die Daten der Anlagen des Standortes >>" + SelectedStandort.StandortName + "<< und/oder einer Teilanlage wurden geändert. Möchten Sie die Änderungen speichern?", "Daten speichern"))
+                {
+                    await _dataService.saveAll(AnlagenList);
+                    AnlagenChanged = false;
+                    DataChanged = false;
+                }
                 if (SelectedSubTab == 1)
                 {  // teilanlage
                     if (SelectedTeilanlage != null)

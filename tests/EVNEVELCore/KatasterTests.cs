@@ -164,8 +164,10 @@ namespace EVNEVEL.Core.Tests
             Core.Wait(() => Rows(Const.GlobalAppData.DBFilePath) == (1, 1, 3));
             Assert.Equal((20.0, Stufe.StufeD), (vm.SelectedAnlage.Volumen, vm.SelectedAnlage.Stufe));
 
+            vm.SelectedAnlage.Bezeichnung = "Tanklager";                     // not saved yet
             Select(vm, () => vm.DeleteCommand.Execute(null));                // the 10 m³ nwg one
             Assert.Equal((10.0, Stufe.StufeC), (vm.AnlagenList[0].Volumen, vm.AnlagenList[0].Stufe));
+            Assert.Equal("Tanklager", vm.AnlagenList[0].Bezeichnung);        // offered for saving first
         }
 
         [Fact]
@@ -180,6 +182,22 @@ namespace EVNEVEL.Core.Tests
             Core.Wait(() => Rows(Const.GlobalAppData.DBFilePath) == (1, 1, 0));
             vm.SelectedMainTab = 2;                                          // overview
             Core.Wait(() => vm.AnzahlStandorte == 1 && vm.AnzahlAnlagen == 1 && vm.AnzahlTeilAnlagen == 0);
+        }
+
+        // the daily copy of the database lands in the backup folder, also where dates carry slashes
+        [Fact]
+        public void Kataster_DailyBackup_InTheBackupFolder()
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            System.Globalization.CultureInfo.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;   // 12/17/2026
+            try
+            {
+                using var core = new Core();
+                core.Settings.AddOrUpdateValue("bDate", DateTime.Now.AddDays(-1));
+                core.Get<KatasterViewModel>();
+                Assert.Single(Directory.GetFiles(Const.GlobalAppData.BackupFilePath));
+            }
+            finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
         }
 
         // the list prints name the site in their header, read from each plant of the list
